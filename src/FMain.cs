@@ -1113,13 +1113,10 @@ namespace SunnyUI_ObtaRo
                 PublicValue.fp_dataacq.uiTabControl1.SelectedIndex = 2;
                 PublicValue.fp_dataacq.InitLanguage();
                 PublicValue.fp_alarm.InitLanguage();
-                PublicValue.fp_alarm.IntUpDown_RACC.Maximum = 10;
-                PublicValue.fp_alarm.trackBar_RACC.Maximum = 100;
-                PublicValue.fp_alarm.IntUpDown_RDEC.Maximum = 10;
-                PublicValue.fp_alarm.trackBar_RDEC.Maximum = 100;
             }
             else
             {
+                PublicValue.fp_alarm.InitLanguage();
                 PublicValue.fp_system.btn_Status.Enabled = true;
                 PublicValue.fp_system.btn_Ver.Enabled = true;
                 PublicValue.fp_system.btn_Par.Enabled = true;
@@ -1171,6 +1168,11 @@ namespace SunnyUI_ObtaRo
                     }
                     uiAvatar_Connect.Symbol = 358720;
                 }
+            }
+            //Mono不触发DataReceived事件，由此定时器读取串口
+            if (COM_Open && Type.GetType("Mono.Runtime") != null && PublicValue.serialPort1.BytesToRead > 0)
+            {
+                SerialPort1_DataReceived(PublicValue.serialPort1, null);
             }
             if (str_CENTER != pre_str_CENTER)
             {

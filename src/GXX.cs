@@ -291,9 +291,9 @@ namespace SunnyUI_ObtaRo
                 //GPRS ASETAPN is ON! Currently Used APN: unknow
                 if (msg.IndexOf("Currently Used APN:") != -1)
                 {
-                    // The offset skips the 19-character "Currently Used APN:". The rest is split
-                    // on spaces into APN, user and password.
-                    msg = msg.Substring(msg.IndexOf("Currently Used APN:") + 19);
+                    // The offset skips the 19-character "Currently Used APN:". The rest is trimmed
+                    // and split on spaces into APN, user and password.
+                    msg = msg.Substring(msg.IndexOf("Currently Used APN:") + 19).Trim();
                     string[] apnArr = msg.Split(' ');
                     PublicValue.fp_gprs.textBox_APN.Text = apnArr[0];
                     // With only an APN the user and password boxes keep their previous text.
@@ -443,8 +443,9 @@ namespace SunnyUI_ObtaRo
         {
             try
             {
-                // The raw text is kept in str_CENTER as well as shown.
+                // The number is kept in str_CENTER and in the main form's copy, as well as shown.
                 str_CENTER = msg;
+                PublicValue.fmain.str_CENTER = msg;
                 PublicValue.fp_sms.textBox_SMSNumber.Text = msg;
             }
             catch
@@ -1211,18 +1212,19 @@ namespace SunnyUI_ObtaRo
             }
             // "ASETAPN:" contains "APN:", so such a reply enters the DealAPN branch and then
             // reaches DealAutoAPN again below, which writes the auto-APN state last. "APN LOCK:"
-            // does not contain "APN:", so the lock reply needs its own branch.
+            // does not contain "APN:", so the lock reply needs its own branch. "ASETAPN is ..."
+            // replies carry "Currently Used APN:", so they are tested before "APN:".
             if (strInfo.IndexOf("APN LOCK:") != -1)
             {
                 DealAPNLock(strInfo);
             }
-            else if (strInfo.IndexOf("APN:") != -1)
-            {
-                DealAPN(strInfo);
-            }
             else if (strInfo.IndexOf("ASETAPN is") != -1)
             {
                 DealAutoAPN(strInfo);
+            }
+            else if (strInfo.IndexOf("APN:") != -1)
+            {
+                DealAPN(strInfo);
             }
             if (strInfo.IndexOf("ASETAPN:") != -1)
             {
@@ -1318,12 +1320,11 @@ namespace SunnyUI_ObtaRo
             }
             else if (strInfo.IndexOf("CENTER,A,") != -1)
             {
-                // Everything up to '#' is kept. "CENTER,A,123,1,0#" yields "123,1,0", and that
-                // whole text is shown as the number.
+                // The number is the text up to the first ',' or '#'. "CENTER,A,123,1,0#" yields "123".
                 string strCENTER = strInfo.Substring(strInfo.IndexOf("CENTER,A,") + 9);
                 //CENTER,A,号码#
                 //CENTER,A,号码,1,0#
-                Text_CENTER(strCENTER.Split('#')[0]);
+                Text_CENTER(strCENTER.Split('#')[0].Split(',')[0]);
             }
             if (strInfo.IndexOf("OK,SOS1") != -1)
             {

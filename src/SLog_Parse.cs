@@ -317,7 +317,7 @@ namespace SunnyUI_ObtaRo
 
                 int iStrTime = Convert.ToInt32(temp[0]);
                 // The priority is read only when there are three or more parts, and it goes into
-                // strWorkPriority, which is never shown. Code 1 means WiFi first, code 2 means
+                // strWorkPriority, shown after the parse. Code 1 means WiFi first, code 2 means
                 // WiFi before GPS, and any other value falls back to GPS first.
                 if (temp.Length > 2)
                 {
@@ -550,10 +550,10 @@ namespace SunnyUI_ObtaRo
 
             if (tmpStrSplit.Length < 24)
                 return;
-            // These three buffers are fields that each record appends to or overwrites. Without
-            // this reset a second parse would repeat the previous work-mode text. strWorkPriority
-            // is not reset and not appended anywhere.
+            // These four buffers are fields that each record appends to or overwrites. Without
+            // this reset a second parse would repeat the previous work-mode text.
             strWorkMode="";
+            strWorkPriority = "";
             strDisable = "";
             strReset = "";
 
@@ -567,10 +567,11 @@ namespace SunnyUI_ObtaRo
                 {
                     Deal_LogMsg(tmpStrSplit[i]);
                 }
-                // The work-mode block, the location switches and the reset reason are held back
-                // during the loop and appended here, so they always come after every directly
-                // written line, whatever their position in the log.
+                // The work-mode block, the location priority, the location switches and the reset
+                // reason are held back during the loop and appended here, so they always come after
+                // every directly written line, whatever their position in the log.
                 textBox_Info.Text += strWorkMode;
+                textBox_Info.Text += strWorkPriority;
                 textBox_Info.Text += strDisable;
                 textBox_Info.Text += strReset;
             }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Serialization;
-using SunnyUI_ObtaRo.GS900;
 using System;
 using System.Windows.Forms;
 
@@ -142,14 +141,14 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     // Replies of the form "a,b" set both report intervals; a single value sets the
                     // ACC-off interval to 0. A non-numeric value throws, and this method has no
                     // try/catch.
-                    PublicValue.fp_dataacq.IntUpDown_AccONRPT.Value = int.Parse(strTI[0]);
+                    PublicValue.fp_dataacq.Int_GS900AccONRPT.Value = int.Parse(strTI[0]);
                     if (strTI.Length > 1)
                     {
-                        PublicValue.fp_dataacq.IntUpDown_AccOFFRPT.Value = int.Parse(strTI[1]);
+                        PublicValue.fp_dataacq.Int_GS900AccOFFRPT.Value = int.Parse(strTI[1]);
                     }
                     else
                     {
-                        PublicValue.fp_dataacq.IntUpDown_AccOFFRPT.Value = 0;
+                        PublicValue.fp_dataacq.Int_GS900AccOFFRPT.Value = 0;
                     }
                 }
                 index = substr.IndexOf("SENDS:");
@@ -206,6 +205,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_sms.textBox_SMSNumber.Text = "";
                     }
+                    PublicValue.fmain.str_CENTER = PublicValue.fp_sms.textBox_SMSNumber.Text;
                 }
                 //防区时间
                 index = substr.IndexOf("Denfense time:");
@@ -1216,6 +1216,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 // The number is shown as received after removing trailing ';'; no line-end
                 // trimming is done here.
                 str_CENTER = strT.TrimEnd(';');
+                PublicValue.fmain.str_CENTER = str_CENTER;
                 PublicValue.fp_sms.textBox_SMSNumber.Text = str_CENTER;
             }
             else if (strInfo.IndexOf("Center number is empty.") != -1)

@@ -143,14 +143,14 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     string[] t = str_DevTimer.Split(',');
                     // int.Parse throws on non-numeric text, and DealParam has no catch. A bad
                     // value here stops all later fields from being read.
-                    PublicValue.fp_dataacq.IntUpDown_AccONRPT.Value = int.Parse(t[0]);
+                    PublicValue.fp_dataacq.Int_GS900AccONRPT.Value = int.Parse(t[0]);
                     if (t.Length > 1)
                     {
-                        PublicValue.fp_dataacq.IntUpDown_AccOFFRPT.Value = int.Parse(t[1]);
+                        PublicValue.fp_dataacq.Int_GS900AccOFFRPT.Value = int.Parse(t[1]);
                     }
                     else
                     {
-                        PublicValue.fp_dataacq.IntUpDown_AccOFFRPT.Value = 0;
+                        PublicValue.fp_dataacq.Int_GS900AccOFFRPT.Value = 0;
                     }
                 }
                 // SENDS
@@ -166,9 +166,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 {
                     // Offset 4 is the length of "HBT:".
                     str_Dev_HBT = temp.Substring(index_hbt + 4);
-                    // The heartbeat pair is split from str_DevTimer, the value taken from TIMER,
-                    // not from str_Dev_HBT.
-                    string[] a = str_DevTimer.Split(',');
+                    // The heartbeat pair is split from str_Dev_HBT, without a trailing '#'.
+                    string[] a = str_Dev_HBT.TrimEnd('#').Split(',');
                     if(a.Length>1)
                     {
                         PublicValue.fp_dataacq.Int_GS900AccONHT.Value = int.Parse(a[0]);
@@ -1274,6 +1273,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 // removed, so any line end that comes before them stays in the text.
                 string strCENTER = strInfo.Substring(strInfo.IndexOf(key_CENTER) + key_CENTER.Length);
                 str_CENTER = strCENTER.TrimEnd(';'); ;
+                PublicValue.fmain.str_CENTER = str_CENTER;
                 PublicValue.fp_sms.textBox_SMSNumber.Text = str_CENTER;
             }
             else if (strInfo.IndexOf("Center number is empty.") != -1)//是否有中心号

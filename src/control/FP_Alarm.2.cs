@@ -385,6 +385,7 @@ namespace SunnyUI_ObtaRo.control
 
                 SW_PowerAlarm.ActiveText = "开";
                 SW_PowerAlarm.InActiveText = "关";
+                GB_PowerAlarm.Text = "电源报警";
                 lable_PowerAlarm.Text = "外电断电报警";
                 lable_PowerRport.Text = "上报方式";
                 lable_PowerTime.Text = "检测时间(S)";
@@ -402,6 +403,7 @@ namespace SunnyUI_ObtaRo.control
 
                 SW_Speed.ActiveText = "开";
                 SW_Speed.InActiveText = "关";
+                GP_SpeedAlarm.Text = "超速报警";
                 lable_SpeedReport.Text = "上报方式";
                 lable_SpeedTime.Text = "超速时间(S)";
                 lable_Speed.Text = "速度限制(km/h)";

@@ -4,7 +4,7 @@ using Newtonsoft.Json.Linq;
 using Sunny.UI;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static SunnyUI_ObtaRo.frmMain;
+using static SunnyUI_ObtaRo.FMain;
 
 namespace SunnyUI_ObtaRo.control
 {

@@ -450,14 +450,14 @@ namespace SunnyUI_ObtaRo.control
                     comBox_GS900SendMode.Items.Add("ACC开时上传");
                     comBox_GS900SendMode.Items.Add("ACC关时上传");
                     comBox_GS900SendMode.Items.Add("ACC开关都上传");
-                    sw_GS900_VolUpdate.Enabled = true;
+                    sw_GS900_ICCIDUpdate.Enabled = true;
                 }
                 else if (PublicValue.DevName.IndexOf("X_GS10G") != -1)
                 {
                     comBox_GS900SendMode.Items.Clear();
                     comBox_GS900SendMode.Items.Add("关");
                     comBox_GS900SendMode.Items.Add("开");
-                    sw_GS900_VolUpdate.Enabled = false;
+                    sw_GS900_ICCIDUpdate.Enabled = false;
                 }
                 lab_GS900SendMode.Text = "静止上传模式";
                 lab_GS900SendTime.Text = "静止上传间隔(秒)";
