@@ -786,8 +786,11 @@ namespace SunnyUI_ObtaRo
                     PublicValue.serialPort1.Open();
                     PublicValue.portBaseStream = PublicValue.serialPort1.BaseStream;
 
-                    //清楚串口缓存
-                    PublicValue.serialPort1.ReadExisting();
+                    //清楚串口缓存（Mono下缓存为空时ReadExisting会超时抛出异常）
+                    if (PublicValue.serialPort1.BytesToRead > 0)
+                    {
+                        PublicValue.serialPort1.ReadExisting();
+                    }
                     PublicValue.serialPort1.DataReceived += new SerialDataReceivedEventHandler(PublicValue.fmain.SerialPort1_DataReceived);
 
                     //更状态图
@@ -909,7 +912,10 @@ namespace SunnyUI_ObtaRo
                 string str = "";
                 for (int i = 0; i < 3; i++)
                 {
-                    str += serialPort.ReadExisting();
+                    if (serialPort.BytesToRead > 0)
+                    {
+                        str += serialPort.ReadExisting();
+                    }
                     Thread.Sleep(50);
                 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the AutoUpdater.NET library (not served by any package registry here).
+// Stand-in for the update-check library in namespace AutoUpdaterDotNET (not served by any package registry here).
 // Start(url) fetches the update XML (<item><version/><url/></item>) in the background, compares its
 // version with the running program's and offers the download when it is newer; it reports
 // "no update" and errors only when ReportErrors is set.

@@ -51,20 +51,39 @@ namespace Tests
             ui.Join(10000);
         }
 
-        public static void Ui(Action action) => Main.Invoke(action);
+        public static void Ui(Action action) => Ui<object>(() => { action(); return null; });
 
-        public static T Ui<T>(Func<T> func) => (T)Main.Invoke(func);
+        /// <summary>Runs func on the UI thread; a message box that the program leaves open fails the test with its text.</summary>
+        public static T Ui<T>(Func<T> func)
+        {
+            if (!Main.InvokeRequired)
+            {
+                return func();
+            }
+            IAsyncResult result = Main.BeginInvoke(func);
+            while (!result.AsyncWaitHandle.WaitOne(500))
+            {
+                UIMessageBox box = Application.OpenForms.OfType<UIMessageBox>().FirstOrDefault();
+                if (box != null)
+                {
+                    string text = Find<Label>(box, "label_Text").Text;
+                    Main.BeginInvoke(new Action(box.Close));
+                    throw new InvalidOperationException("Message box: " + text);
+                }
+            }
+            return (T)Main.EndInvoke(result);
+        }
 
         public static T Find<T>(Control root, string name) where T : Control
         {
             return root.Controls.Find(name, true).OfType<T>().First();
         }
 
-        /// <summary>Raises Click as a user's click does, also on a page that is not shown.</summary>
+        /// <summary>Raises Click on the UI thread as a user's click does, also on a page that is not shown.</summary>
         public static void Click(object control)
         {
-            control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            MethodInfo onClick = control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null);
+            Ui(() => onClick.Invoke(control, new object[] { EventArgs.Empty }));
         }
 
         public static bool WaitFor(Func<bool> condition, int ms = 5000)

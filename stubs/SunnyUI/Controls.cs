@@ -1,4 +1,4 @@
-// Stand-in for the Sunny.UI control library (not served by any package registry here).
+// Stand-in for the UI control library in namespace Sunny.UI (not served by any package registry here).
 // Controls: each is the nearest Windows Forms control with only the members this project uses.
 // Values given out of range are clamped or ignored, not thrown, as the project's parsers rely on.
 using System;

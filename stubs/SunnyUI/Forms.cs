@@ -1,4 +1,4 @@
-// Stand-in for the Sunny.UI control library (not served by any package registry here).
+// Stand-in for the UI control library in namespace Sunny.UI (not served by any package registry here).
 // Forms, pages and helpers: plain Windows Forms classes with only the members this project uses.
 using System;
 using System.ComponentModel;
