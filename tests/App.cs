@@ -1,6 +1,7 @@
 using Sunny.UI;
 using SunnyUI_ObtaRo;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -43,12 +44,12 @@ namespace Tests
             Thread.Sleep(300);
         }
 
-        /// <summary>Closes the main window as the user does, and waits for the program to end.</summary>
-        public static void Stop()
+        /// <summary>Runs close, which ends the program as the user does, and waits for the program to end.</summary>
+        public static void Stop(Action close)
         {
             Disconnect();
-            Main.BeginInvoke(new Action(Main.Close));
-            ui.Join(10000);
+            Main.BeginInvoke(close);
+            Assert.True(ui.Join(10000));
         }
 
         public static void Ui(Action action) => Ui<object>(() => { action(); return null; });
@@ -108,6 +109,27 @@ namespace Tests
             WaitFor(() => (dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != Main && f.Visible && (which == null || which(f)))) != null, 10000);
             Assert.NotNull(dialog);
             return dialog;
+        }
+
+        /// <summary>The item with this name, at any depth, of menu or else of the title band's menu.</summary>
+        public static ToolStripItem MenuItem(string name, ToolStrip menu = null)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? all(m.DropDownItems) : new ToolStripItem[0]));
+            return all((menu ?? Main.ExtendMenu).Items).First(i => i.Name == name);
+        }
+
+        /// <summary>Runs action, which opens a file dialog, and answers it with path.</summary>
+        public static void FileDialog(Action action, string path)
+        {
+            Form form = Dialog<Form>(action, f => f.GetType().Name == "DialogForm");
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            object dialog = form.GetType().GetField("owner", flags).GetValue(form);
+            Ui(() =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+            });
         }
 
         /// <summary>Runs action, and returns the text of the message box it shows, closing the box.</summary>
