@@ -48,26 +48,21 @@ namespace Tests
             Assert.Equal(expected, Gxx());
         }
 
-        // S8, S1: a parameter dump fills the shown GS900-tab boxes, TIMER the report intervals and
-        // (X_GS10G) HBT the heartbeats. Start: 20/20, heartbeats 100/100.
+        // S8, S1: a parameter dump's TIMER (and X_GS10G's HBT) fill the shown GS900-tab boxes.
         [Theory]
         [InlineData("GS900", "IMEI:1;ICCID:2;TIMER:30,60", 100, 100)]
         [InlineData("X_GS10G", "IMEI:1;IMSI:2;TIMER:30,60;HBT:180,600", 180, 600)]
         public void ParamDump_FillsTheShownGs900Boxes(string model, string reply, int onHt, int offHt)
         {
             Device dev = App.Connect(model);
-            App.Ui(() =>
-            {
-                Page.Int_GS900AccONRPT.Value = Page.Int_GS900AccOFFRPT.Value = 20;
-                Page.Int_GS900AccONHT.Value = Page.Int_GS900AccOFFHT.Value = 100;
-            });
+            App.Ui(() => Page.Int_GS900AccONRPT.Value = Page.Int_GS900AccOFFRPT.Value = Page.Int_GS900AccONHT.Value = Page.Int_GS900AccOFFHT.Value = 100);
             dev.Reply(reply + "\r\n");
             App.WaitFor(() => Page.Int_GS900AccONRPT.Value == 30);
             Assert.Equal(new object[] { 2, 30, 60, onHt, offHt }, App.Ui(() => new object[] { Page.uiTabControl1.SelectedIndex, Page.Int_GS900AccONRPT.Value,
                 Page.Int_GS900AccOFFRPT.Value, Page.Int_GS900AccONHT.Value, Page.Int_GS900AccOFFHT.Value }));
         }
 
-        // S3: switching to Chinese with X_GS10G chosen keeps the switch that POW_REPORT sends, as English does.
+        // S3: Chinese keeps the switch that X_GS10G's POW_REPORT sends, as English does.
         [Fact]
         public void XGs10gInChinese_KeepsTheVoltageSwitch_AndDisablesIccid()
         {
