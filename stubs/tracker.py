@@ -90,6 +90,8 @@ REPLY = {
     }),
 }
 ALIAS = {'GXX': {'SENMODE': 'SEN_MODE'}}   # GXX queries/sets SENMODE, answers SEN_MODE (GAPS §4)
+# The APN and server replies also carry their locks, which the program sets but never asks for.
+LOCK = {'APN': 'APNLOCK', 'SERVER': 'SERVERLOCK'}
 
 
 def family_of(model):
@@ -121,7 +123,7 @@ class Tracker:
             self.set(key, args)
         if key not in self.store and key not in ('VERSION', 'PARAM'):
             return None
-        return self.reply(key)
+        return '\r\n'.join(self.reply(k) for k in (key, LOCK.get(key)) if k == key or k in self.store)
 
     def set(self, key, a):
         s = self.store.setdefault(key, [])

@@ -171,7 +171,8 @@ namespace Sunny.UI
         {
             Text = title;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(480, 240);
+            Size textSize = TextRenderer.MeasureText(text, Font, new Size(580, 0), TextFormatFlags.WordBreak);
+            ClientSize = new Size(600, Padding.Top + Math.Max(60, textSize.Height + 24) + 36);
             Button ok = new Button { Name = "btn_OK", Text = UILocalizeHelper.OK, Dock = DockStyle.Bottom, Height = 36, DialogResult = DialogResult.OK };
             Controls.Add(new Label { Name = "label_Text", Text = text, Dock = DockStyle.Fill, Padding = new Padding(8) });
             Controls.Add(ok);
