@@ -786,7 +786,8 @@ namespace SunnyUI_ObtaRo
                     PublicValue.serialPort1.Open();
                     PublicValue.portBaseStream = PublicValue.serialPort1.BaseStream;
 
-                    //清楚串口缓存（Mono下缓存为空时ReadExisting会超时抛出异常）
+                    //清楚串口缓存
+                    //Mono下缓存为空时ReadExisting会超时抛出异常
                     if (PublicValue.serialPort1.BytesToRead > 0)
                     {
                         PublicValue.serialPort1.ReadExisting();
