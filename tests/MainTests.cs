@@ -35,6 +35,18 @@ namespace Tests
             Assert.Equal(pageIndex, App.Ui(() => App.Find<UITabControl>(Main, "TabCtrl").SelectedTab.Controls.OfType<UIPage>().Single().PageIndex));
         }
 
+        // The device menu names the model, and the pages adapt to its family.
+        [Theory]
+        [InlineData("s40ToolStripMenuItem1", "S40", false, 1)]
+        [InlineData("gS900ToolStripMenuItem", "GS900", false, 2)]
+        [InlineData("g18ToolStripMenuItem1", "G18", true, 0)]
+        public void DeviceMenu_ChoosesTheModel_AndThePagesAdapt(string item, string devName, bool engine, int dataTab)
+        {
+            App.Click(App.MenuItem(item, App.Ui(() => App.Find<UIAvatar>(Main, "uiAvatar_Dev").ContextMenuStrip)));
+            Assert.Equal(new object[] { devName, devName, engine, dataTab }, App.Ui(() => new object[] { Main.MLab_DevName.Text,
+                PublicValue.DevName, Main.btn_Engine.Enabled, PublicValue.fp_dataacq.uiTabControl1.SelectedIndex }));
+        }
+
         [Fact]
         public void TitleBandMenu_Opens_AndAboutShowsTheTitle()
         {

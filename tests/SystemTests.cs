@@ -64,5 +64,17 @@ namespace Tests
                 App.Ui(() => combo.Items.Remove(string.Format(item ?? "", port)));
             }
         }
+
+        [Fact]
+        public void DeviceLog_SendsOnAndOff_AndAClosedPortSaysOpenComFirst()
+        {
+            Device dev = App.Connect("G18");
+            FP_System page = PublicValue.fp_system;
+            App.Click(page.btn_LogInfoOpen);
+            App.Click(page.btn_LogInfoClose);
+            Assert.Equal("LOG,ON#\r\nLOG,OFF#\r\n", dev.Commands());
+            App.Disconnect();
+            Assert.Equal("Open COM first!", App.Message(() => App.Click(page.btn_LogInfoOpen)));
+        }
     }
 }
