@@ -25,7 +25,8 @@ namespace Tests
             Assert.False(App.Ui(() => PublicValue.fp_gprs.groupBox_ServerSetting.Visible));
             int loggedOut = App.Ui(() => avatar.Symbol);
 
-            LogInput login = App.Dialog<LogInput>(() => App.Click(avatar));
+            bool closed = false;
+            LogInput login = App.Dialog<LogInput>(() => { App.Click(avatar); closed = true; });
             App.Ui(() =>
             {
                 App.Find<UITextBox>(login, "textBox_User").Text = user;
@@ -40,7 +41,7 @@ namespace Tests
                 Assert.Equal("Wrong user name or password", App.Message(() => App.Click(App.Find<UIButton>(login, "btn_Login"))));
                 App.Ui(login.Close);
             }
-            Assert.True(App.WaitFor(() => !login.Visible));
+            Assert.True(App.WaitFor(() => closed));
             Assert.Equal(accepted, App.Ui(() => PublicValue.fp_gprs.groupBox_ServerSetting.Visible));
             Assert.Equal(accepted, App.Ui(() => avatar.Symbol) != loggedOut);
         }
