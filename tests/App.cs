@@ -217,6 +217,9 @@ namespace Tests
                     received.Append(Encoding.Default.GetString(buffer, 0, n));
                 }
             }
+            // Closed only here, once the closed device end ends the reads, so that a later device
+            // that gets the same descriptor number is never read by this thread.
+            close(master);
         }
 
         /// <summary>Everything the program has written to the port since the last call.</summary>
@@ -240,7 +243,6 @@ namespace Tests
         public void Dispose()
         {
             close(slave);
-            close(master);
         }
     }
 }
