@@ -25,7 +25,7 @@ namespace Tests
         {
             dev.Commands();
             UIButton btn = App.Find<UIButton>(Page, button);
-            App.Ui(() => App.Click(btn));
+            App.Click(btn);
             Assert.True(App.WaitFor(() => btn.Enabled, 30000));
             string[] cmds = dev.Commands().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             UIProcessBar bar = App.Find<UIProcessBar>(Page, "uiProcessBar_Alarm");

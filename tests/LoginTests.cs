@@ -19,8 +19,9 @@ namespace Tests
         [InlineData("admin", "", false)]
         public void Login_ShowsTheServerSettingsOnlyWhenAccepted(string user, string password, bool accepted)
         {
-            // the server settings stand on the GPRS page's first tab, which an S40 left by another test hides
-            App.Ui(() => { PublicValue.DevName = "GS10"; App.Main.UI_DeviceChange(); });
+            // The server settings stand on the GPRS page's first tab, which an S40 left by another test hides;
+            // a wired model chosen from the device menu shows that tab again.
+            App.Click(App.MenuItem("g18ToolStripMenuItem1", App.Ui(() => App.Find<UIAvatar>(App.Main, "uiAvatar_Dev").ContextMenuStrip)));
             UIAvatar avatar = App.Ui(() => App.Find<UIAvatar>(App.Main, "uiAvatar_Name"));
             App.Click(App.Ui(() => App.Find<UISymbolButton>(App.Main, "btn_GPRS")));
             App.Click(App.MenuItem("退出ToolStripMenuItem", avatar.ContextMenuStrip));
