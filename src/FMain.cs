@@ -559,6 +559,7 @@ namespace SunnyUI_ObtaRo
         {
             PublicValue.fp_gprs.groupBox_ServerSetting.Visible = false;
             uiAvatar_Name.Symbol = 61447;
+            PublicValue.AdminFlg = false;
         }
         private void 登陆ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1085,6 +1086,13 @@ namespace SunnyUI_ObtaRo
 
         public void UI_DeviceChange()
         {
+            //先恢复S40关闭的界面，各型号再按需关闭
+            PublicValue.fp_system.btn_Status.Enabled = true;
+            PublicValue.fp_system.btn_Ver.Enabled = true;
+            PublicValue.fp_system.btn_Par.Enabled = true;
+            PublicValue.fp_gprs.uiTabControl1.SelectedIndex = 0;
+            btn_SMSCall.Enabled = true;
+            btn_Alarm.Enabled = true;
             if (PublicValue.DevName == "S40")
             {
                 PublicValue.fp_system.btn_Status.Enabled = false;
@@ -1176,10 +1184,17 @@ namespace SunnyUI_ObtaRo
                     uiAvatar_Connect.Symbol = 358720;
                 }
             }
-            //Mono不触发DataReceived事件，由此定时器读取串口
-            if (COM_Open && Type.GetType("Mono.Runtime") != null && PublicValue.serialPort1.BytesToRead > 0)
+            //Mono不触发DataReceived事件，由此定时器读取串口；设备断开时读取出错，关闭串口，下次刷新按串口断开处理
+            try
             {
-                SerialPort1_DataReceived(PublicValue.serialPort1, null);
+                if (COM_Open && Type.GetType("Mono.Runtime") != null && PublicValue.serialPort1.BytesToRead > 0)
+                {
+                    SerialPort1_DataReceived(PublicValue.serialPort1, null);
+                }
+            }
+            catch (IOException)
+            {
+                PublicValue.serialPort1.Close();
             }
             if (str_CENTER != pre_str_CENTER)
             {

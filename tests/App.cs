@@ -25,6 +25,8 @@ namespace Tests
 
         public static FMain Main => PublicValue.fmain;
 
+        public static bool Running => ui.IsAlive;
+
         /// <summary>Starts the program once; later calls return at once while it runs.</summary>
         public static void Start()
         {
@@ -192,29 +194,43 @@ namespace Tests
 
         private readonly int master, slave;
         private readonly StringBuilder received = new StringBuilder();
+        private readonly Thread reader;
+        private volatile bool unplugged;
 
         public string Path { get; }
 
         public Device()
         {
-            master = posix_openpt(2 | 0x100); // O_RDWR | O_NOCTTY
+            master = posix_openpt(2 | 0x100 | 0x800); // O_RDWR | O_NOCTTY | O_NONBLOCK
             grantpt(master);
             unlockpt(master);
             Path = Marshal.PtrToStringAnsi(ptsname(master));
             // Held open so that the device end reads on while the program closes and opens the port.
             slave = open(Path, 2 | 0x100);
-            new Thread(Read) { IsBackground = true }.Start();
+            reader = new Thread(Read) { IsBackground = true };
+            reader.Start();
         }
 
         private void Read()
         {
             byte[] buffer = new byte[4096];
-            int n;
-            while ((n = (int)read(master, buffer, (IntPtr)buffer.Length)) > 0)
+            while (!unplugged)
             {
-                lock (received)
+                int n = (int)read(master, buffer, (IntPtr)buffer.Length);
+                if (n > 0)
                 {
-                    received.Append(Encoding.Default.GetString(buffer, 0, n));
+                    lock (received)
+                    {
+                        received.Append(Encoding.Default.GetString(buffer, 0, n));
+                    }
+                }
+                else if (n == 0 || Marshal.GetLastWin32Error() != 11) // EAGAIN: nothing written yet
+                {
+                    break;
+                }
+                else
+                {
+                    Thread.Sleep(20);
                 }
             }
             // Closed only here, once the closed device end ends the reads, so that a later device
@@ -238,6 +254,13 @@ namespace Tests
         {
             byte[] bytes = Encoding.Default.GetBytes(text);
             write(master, bytes, (IntPtr)bytes.Length);
+        }
+
+        /// <summary>Ends the device end while the program holds the port, as unplugging a USB tracker does.</summary>
+        public void Unplug()
+        {
+            unplugged = true;
+            reader.Join();
         }
 
         public void Dispose()

@@ -36,15 +36,20 @@ namespace Tests
         }
 
         // The device menu names the model, and the pages adapt to its family.
+        // Each model is chosen after an S40, whose choice turns off pages that the others turn on again.
         [Theory]
-        [InlineData("s40ToolStripMenuItem1", "S40", false, 1)]
-        [InlineData("gS900ToolStripMenuItem", "GS900", false, 2)]
-        [InlineData("g18ToolStripMenuItem1", "G18", true, 0)]
-        public void DeviceMenu_ChoosesTheModel_AndThePagesAdapt(string item, string devName, bool engine, int dataTab)
+        [InlineData("s40ToolStripMenuItem1", "S40", false, false, 1, 1)]
+        [InlineData("gS900ToolStripMenuItem", "GS900", false, true, 2, 0)]
+        [InlineData("xGS10GToolStripMenuItem", "X_GS10G", false, true, 2, 0)]
+        [InlineData("g18ToolStripMenuItem1", "G18", true, true, 0, 0)]
+        public void DeviceMenu_ChoosesTheModel_AndThePagesAdapt(string item, string devName, bool engine, bool pages, int dataTab, int gprsTab)
         {
-            App.Click(App.MenuItem(item, App.Ui(() => App.Find<UIAvatar>(Main, "uiAvatar_Dev").ContextMenuStrip)));
-            Assert.Equal(new object[] { devName, devName, engine, dataTab }, App.Ui(() => new object[] { Main.MLab_DevName.Text,
-                PublicValue.DevName, Main.btn_Engine.Enabled, PublicValue.fp_dataacq.uiTabControl1.SelectedIndex }));
+            ContextMenuStrip menu = App.Ui(() => App.Find<UIAvatar>(Main, "uiAvatar_Dev").ContextMenuStrip);
+            App.Click(App.MenuItem("s40ToolStripMenuItem1", menu));
+            App.Click(App.MenuItem(item, menu));
+            Assert.Equal(new object[] { devName, devName, engine, pages, pages, pages, dataTab, gprsTab }, App.Ui(() => new object[] {
+                Main.MLab_DevName.Text, PublicValue.DevName, Main.btn_Engine.Enabled, Main.btn_SMSCall.Enabled, Main.btn_Alarm.Enabled,
+                PublicValue.fp_system.btn_Status.Enabled, PublicValue.fp_dataacq.uiTabControl1.SelectedIndex, PublicValue.fp_gprs.uiTabControl1.SelectedIndex }));
         }
 
         [Fact]

@@ -44,19 +44,26 @@ namespace Tests
             Assert.Equal(expected, Boxes());
         }
 
-        // G1: each family's centre reply is the number that Set deletes once the centre box is emptied.
+        // G1: each family's centre reply is the number that Set deletes once the centre box is emptied; once the
+        // device answers that it has no centre number, Set deletes it no more.
         [Theory]
-        [InlineData("G18", "CENTER,A,13800138001,1,0#", "13800138001", "")]
-        [InlineData("GS900", "CENTER,A:13800138002;", "13800138002", "AT^GT_CM=")]
-        [InlineData("X_GS10G", "Center number:13800138003;", "13800138003", "AT^GT_CM=")]
-        public void EmptiedCentre_Set_DeletesTheCentreTheDeviceReported(string model, string reply, string number, string prefix)
+        [InlineData("G18", "CENTER,A,13800138001,1,0#", "13800138001", "", "NO CENTER NUMBER!")]
+        [InlineData("GS900", "CENTER,A:13800138002;", "13800138002", "AT^GT_CM=", "Center number is empty.")]
+        [InlineData("X_GS10G", "Center number:13800138003;", "13800138003", "AT^GT_CM=", "Center number is empty.")]
+        public void EmptiedCentre_Set_DeletesTheCentreTheDeviceReported(string model, string reply, string number, string prefix, string empty)
         {
             Device dev = App.Connect(model);
             dev.Reply(reply + "\r\n");
             Assert.True(App.WaitFor(() => Page.textBox_SMSNumber.Text == number));
             Fill("", "", "", "");
-            App.Click(App.Find<UIButton>(Page, "btn_CallSet"));
+            UIButton set = App.Find<UIButton>(Page, "btn_CallSet");
+            App.Click(set);
             Assert.Equal(prefix + "SOS,D,ALL#\r\n" + prefix + "CENTER,D," + number + "#\r\n", dev.Commands());
+
+            dev.Reply(empty + "\r\n");
+            App.WaitFor(() => PublicValue.fmain.str_CENTER == "", 2000);
+            App.Click(set);
+            Assert.Equal(prefix + "SOS,D,ALL#\r\n", dev.Commands());
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using SunnyUI_ObtaRo;
 using SunnyUI_ObtaRo.control;
 using Sunny.UI;
+using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -63,6 +64,16 @@ namespace Tests
             {
                 App.Ui(() => combo.Items.Remove(string.Format(item ?? "", port)));
             }
+        }
+
+        // A device that goes away while the port is open closes the port, and the program goes on.
+        [Fact]
+        public void DeviceGoneWhileOpen_ClosesThePort_AndTheProgramGoesOn()
+        {
+            App.Connect("G18").Unplug();
+            Thread.Sleep(1000);
+            Assert.True(App.Running);
+            Assert.True(App.WaitFor(() => !PublicValue.serialPort1.IsOpen && PublicValue.fp_system.btn_COMOpen.Text == "Open"));
         }
 
         [Fact]

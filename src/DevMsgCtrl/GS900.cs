@@ -1223,6 +1223,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             {
                 PublicValue.fp_sms.textBox_SMSNumber.Text = "";
                 str_CENTER = "";
+                PublicValue.fmain.str_CENTER = "";
             }
             else if (strInfo.IndexOf("Center number:") != -1 && PublicValue.DevName == "MINOFEN_GS900")
             {

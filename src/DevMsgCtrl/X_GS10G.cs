@@ -1280,6 +1280,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             {
                 PublicValue.fp_sms.textBox_SMSNumber.Text = "";
                 str_CENTER = "";
+                PublicValue.fmain.str_CENTER = "";
             }
 
             // 处理电量自动上报开关

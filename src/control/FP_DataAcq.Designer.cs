@@ -244,7 +244,7 @@ namespace SunnyUI_ObtaRo.control
             this.tableLayoutPanel30.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel30.Controls.Add(this.label_AccOffInfoT2, 1, 5);
             this.tableLayoutPanel30.Controls.Add(this.IntUpDown_AccOFFRPT, 3, 1);
-            this.tableLayoutPanel30.Controls.Add(this.IntUpDown_InfoUpdateT2, 3, 4);
+            this.tableLayoutPanel30.Controls.Add(this.IntUpDown_InfoUpdateT2, 3, 5);
             this.tableLayoutPanel30.Controls.Add(this.label_AccOffT1, 1, 1);
             this.tableLayoutPanel30.Controls.Add(this.label_AccOffT2, 1, 3);
             this.tableLayoutPanel30.Controls.Add(this.IntUpDown_AccOFFHT, 3, 3);

@@ -213,6 +213,13 @@ namespace Sunny.UI
             base.ValueChanged += (sender, e) => ValueChanged?.Invoke(this, Value);
         }
 
+        // Mono leaves ChangingText set when a rewrite gives the same text, so the next typed value would not be taken.
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+
         public bool ShowText { get; set; }
         public ContentAlignment TextAlignment { get; set; }
 
@@ -246,6 +253,13 @@ namespace Sunny.UI
         {
             DecimalPlaces = 1;
             base.ValueChanged += (sender, e) => ValueChanged?.Invoke(this, Value);
+        }
+
+        // Mono leaves ChangingText set when a rewrite gives the same text, so the next typed value would not be taken.
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
         }
 
         public bool ShowText { get; set; }
