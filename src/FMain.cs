@@ -1132,16 +1132,10 @@ namespace SunnyUI_ObtaRo
             else
             {
                 PublicValue.fp_alarm.InitLanguage();
-                PublicValue.fp_system.btn_Status.Enabled = true;
-                PublicValue.fp_system.btn_Ver.Enabled = true;
-                PublicValue.fp_system.btn_Par.Enabled = true;
                 PublicValue.fp_system.btn_LogInfoOpen.Enabled = true;
                 PublicValue.fp_system.btn_LogInfoClose.Enabled = true;
 
                 PublicValue.fp_dataacq.uiTabControl1.SelectedIndex = 0;
-                PublicValue.fp_gprs.uiTabControl1.SelectedIndex = 0;
-                btn_SMSCall.Enabled = true;
-                btn_Alarm.Enabled = true;
                 btn_Engine.Enabled = true;
                 PublicValue.fp_alarm.IntUpDown_RACC.Maximum = 10;
                 PublicValue.fp_alarm.trackBar_RACC.Maximum = 100;

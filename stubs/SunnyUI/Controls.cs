@@ -202,17 +202,9 @@ namespace Sunny.UI
         public DateTime Value { get; set; }
     }
 
-    public class UIIntegerUpDown : NumericUpDown
+    /// <summary>The number box that the integer and double up-down controls share.</summary>
+    public class UIUpDownBase : NumericUpDown
     {
-        public new delegate void OnValueChanged(object sender, int value);
-
-        public new event OnValueChanged ValueChanged;
-
-        public UIIntegerUpDown()
-        {
-            base.ValueChanged += (sender, e) => ValueChanged?.Invoke(this, Value);
-        }
-
         // Mono leaves ChangingText set when a rewrite gives the same text, so the next typed value would not be taken.
         protected override void UpdateEditText()
         {
@@ -222,6 +214,18 @@ namespace Sunny.UI
 
         public bool ShowText { get; set; }
         public ContentAlignment TextAlignment { get; set; }
+    }
+
+    public class UIIntegerUpDown : UIUpDownBase
+    {
+        public new delegate void OnValueChanged(object sender, int value);
+
+        public new event OnValueChanged ValueChanged;
+
+        public UIIntegerUpDown()
+        {
+            base.ValueChanged += (sender, e) => ValueChanged?.Invoke(this, Value);
+        }
 
         public new int Value
         {
@@ -243,7 +247,7 @@ namespace Sunny.UI
 
     }
 
-    public class UIDoubleUpDown : NumericUpDown
+    public class UIDoubleUpDown : UIUpDownBase
     {
         public new delegate void OnValueChanged(object sender, double value);
 
@@ -254,16 +258,6 @@ namespace Sunny.UI
             DecimalPlaces = 1;
             base.ValueChanged += (sender, e) => ValueChanged?.Invoke(this, Value);
         }
-
-        // Mono leaves ChangingText set when a rewrite gives the same text, so the next typed value would not be taken.
-        protected override void UpdateEditText()
-        {
-            base.UpdateEditText();
-            ChangingText = false;
-        }
-
-        public bool ShowText { get; set; }
-        public ContentAlignment TextAlignment { get; set; }
 
         public new double Value
         {
