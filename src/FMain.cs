@@ -23,7 +23,7 @@ namespace SunnyUI_ObtaRo
         private X_GS10G Dev_X_GS10G = new X_GS10G();
         private GXX Dev_GXX=new GXX();
         //exe升级服务地址
-        private String str_UpdataURL = "http://device-update.example/tool/ObtaRo/updates/AutoUpdater.xml";
+        private String str_UpdataURL = "https://device-update.example/tool/ObtaRo/updates/AutoUpdater.xml";
         //exe升级app名称
         private String str_AppName = "ObtaRo";
 
@@ -444,7 +444,6 @@ namespace SunnyUI_ObtaRo
         {
             try
             {
-                StreamWriter swrite = File.CreateText(Environment.CurrentDirectory + "//default.par");
                 PublicParameter parameter = new PublicParameter
                 {
                     com_num = PublicValue.fp_system.comboBox_COM.SelectedIndex,
@@ -460,13 +459,15 @@ namespace SunnyUI_ObtaRo
                     FP_Engine_Parameter = PublicValue.fp_engine.SavePar()
                 };
                 string strJson = JsonConvert.SerializeObject(parameter);
+                //参数全部取到后才打开文件，取参数出错时原文件不被清空
+                StreamWriter swrite = File.CreateText(Environment.CurrentDirectory + "//default.par");
                 swrite.Write(strJson);
                 swrite.Flush();
                 swrite.Close();
             }
-            catch
+            catch (Exception ex)
             {
-
+                PublicFuction.myUIMsg(ex.Message);
             }
         }
 

@@ -697,7 +697,7 @@ namespace SunnyUI_ObtaRo
                     }
               
                     int m = int.Parse(arr[1]);
-                    if (m <= PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
+                    if (m < PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
                     {
                         PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = m;
                     }
@@ -972,7 +972,7 @@ namespace SunnyUI_ObtaRo
 
                     // The threshold is parsed as a double and compared with the control's Minimum
                     // and Maximum before being assigned.
-                    double m = double.Parse(arr[1]);
+                    double m = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
                     if (m <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && m >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
                     {
                         PublicValue.fp_alarm.IntUpDown_RACC.Value = m;
@@ -1022,7 +1022,7 @@ namespace SunnyUI_ObtaRo
                     }
 
                     // This is the same layout as ACCEL: "state,threshold,reportIndex".
-                    double m = double.Parse(arr[1]);
+                    double m = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
                     if (m <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && m >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
                         PublicValue.fp_alarm.IntUpDown_RDEC.Value = m;

@@ -57,10 +57,10 @@ namespace SunnyUI_ObtaRo
         {
 
             string[] tmpTtring;
-            // Split uses every ':', and only index 1 is read, so a value that itself contains ':'
-            // is cut at its first colon. A piece with no ':' (empty text, stray newline) yields
-            // one element and is skipped.
-            tmpTtring = strDataLine.Split(':');
+            // Only the first ':' separates the key from the value, so a value that itself contains
+            // ':' (a URL, a host with its port) is kept whole. A piece with no ':' (empty text,
+            // stray newline) yields one element and is skipped.
+            tmpTtring = strDataLine.Split(new char[] { ':' }, 2);
             if (tmpTtring.Length <= 1)
                 return;
 

@@ -2,6 +2,7 @@ using Sunny.UI;
 using SunnyUI_ObtaRo;
 using SunnyUI_ObtaRo.control;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class AlarmTests
+    public class AlarmTests : IDisposable
     {
         private static FP_Alarm Page => PublicValue.fp_alarm;
 
@@ -18,6 +19,11 @@ namespace Tests
             App.Start();
             // The page's timer sends a command every 11 (set) or 21 (get) ticks; 10 ms ticks keep the runs short.
             App.Ui(() => ((Timer)typeof(FP_Alarm).GetField("timer_SendCmd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Page)).Interval = 10);
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.DefaultThreadCurrentCulture = null;
         }
 
         /// <summary>Clicks the button, waits until the timer has sent the whole list, and returns the commands.</summary>
@@ -33,10 +39,12 @@ namespace Tests
             return cmds;
         }
 
+        // Run in a culture that writes decimals with ',': the commands and replies keep the device's '.'.
         [Fact]
         public void Set_SendsThePage_Get_FillsItFromTheReplies()
         {
             Device dev = App.Connect("GS10");
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
             App.Ui(() =>
             {
                 Page.SW_SENSOR.Active = true;
@@ -73,6 +81,20 @@ namespace Tests
                     Page.IntUpDown_SpeedTime.Value, Page.IntUpDown_SpeedLimit.Value, Page.IntUpDown_RACC.Value, Page.trackBar_RACC.Value,
                     Page.comBox_RapidACCReport.SelectedIndex, Page.SW_RapidTurns.Active, Page.comBox_RapidTurnsReport.SelectedIndex,
                     Page.IntUpDown_TAngle.Value, Page.IntUpDown_TSpeed.Value }));
+        }
+
+        // A SENDS reply that keeps its '#' sets the GPS time, and the alarm replies after it are still read.
+        [Theory]
+        [InlineData("GS900", "BATALM:ON,2")]
+        [InlineData("X_GS10G", "BATALM:ON,GPRS+SMS+CALL")]
+        public void SendsReplyWithHash_SetsTheGpsTime_AndLaterRepliesAreRead(string model, string batalm)
+        {
+            Device dev = App.Connect(model);
+            App.Ui(() => Page.SW_BattAlarm.Active = false);
+            dev.Reply("SENDS:15#\r\n" + batalm + "\r\n");
+            App.WaitFor(() => Page.SW_BattAlarm.Active);
+            Assert.Equal(new object[] { 15, true, 2 }, App.Ui(() => new object[] { Page.Int_GS900SensorCtrlGpsTime.Value,
+                Page.SW_BattAlarm.Active, Page.comBox_BattAlarm.SelectedIndex }));
         }
 
         // With every alarm on, the model family decides which commands Set sends and their form.

@@ -19,14 +19,17 @@ namespace Tests
             try
             {
                 // A log needs at least 24 '*'-separated records; empty ones are skipped.
-                string log = "S:861234567890123*3I:1,2,0*3F:1,5,3" + new string('*', 21);
+                // A URL or host:port value keeps the colons after its key's.
+                string log = "S:861234567890123*3W:http://track.example.com:8080/up*3X:backup.example.com:6000*3I:1,2,0*3F:1,5,3"
+                    + new string('*', 19);
                 string info = App.Ui(() =>
                 {
                     App.Find<UITextBox>(dialog, "textBox_LogMsg").Text = log;
                     App.Click(App.Find<UIButton>(dialog, "btn_Change"));
                     return App.Find<UITextBox>(dialog, "textBox_Info").Text;
                 });
-                Assert.Equal("Device IMEI:861234567890123\r\nGPS Status:GPS Location success\r\nWake up mode:alarm\r\n"
+                Assert.Equal("Device IMEI:861234567890123\r\nUrl:http://track.example.com:8080/up\r\n"
+                    + "Alternate IP:backup.example.com:6000\r\nGPS Status:GPS Location success\r\nWake up mode:alarm\r\n"
                     + "Location Priority:WiFi＞GPS＞LBS\r\nLocation work mode:GPS Close,LBS Open,WiFi Close\r\nRest Reason:3\r\n", info);
             }
             finally

@@ -43,10 +43,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     }
                     else
                     {
-                        // With "ACC:" in the same field, the GPS text is cut just before "ACC:"
-                        // and keeps the "GPS:" prefix. For example, "GPS:OK ACC:ON" gives GPS
-                        // "GPS:OK " and ACC "ON".
-                        PublicValue.fp_system.textBox_GPSSta.Text = substr.Substring(index, index1 - index);
+                        // With "ACC:" in the same field, the GPS text runs from after "GPS:" to
+                        // just before "ACC:". For example, "GPS:OK ACC:ON" gives GPS "OK " and
+                        // ACC "ON".
+                        PublicValue.fp_system.textBox_GPSSta.Text = substr.Substring(index + 4, index1 - index - 4);
                         PublicValue.fp_system.textBox_ACC.Text = substr.Substring(index1 + 4);
                     }
                     continue;
@@ -154,9 +154,9 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 index = substr.IndexOf("SENDS:");
                 if (index != -1)//如果找到关键字符
                 {
-                    str_DevSends = substr.Substring(index + 6);
-                    // Expects the field to be a bare integer; anything else throws out of this
-                    // method.
+                    // A trailing '#' is trimmed as for TIMER; anything else that is not a bare
+                    // integer throws out of this method.
+                    str_DevSends = substr.Substring(index + 6).TrimEnd('\n').TrimEnd('\r').TrimEnd('#');
                     PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(str_DevSends);
                 }
                 index = substr.IndexOf("SOS number:");
@@ -621,9 +621,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         PublicValue.fp_alarm.SW_BattAlarm.Active = false;
                     }
                     int index = int.Parse(strT[1]);//
-                    // Unlike the other handlers this accepts index == Count, which makes
-                    // SelectedIndex throw; the catch then swallows it.
-                    if (index <= PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
+                    if (index < PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
                     {
                         PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = index;
                     }
@@ -893,9 +891,9 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_RapidACC.Active = false;
                     }
-                    // The threshold is parsed as a double with the current culture, so the decimal
-                    // separator in the reply must match the culture settings.
-                    double index = double.Parse(strT[1]);//
+                    // The threshold is parsed with the invariant culture, as the device always
+                    // sends '.' as its decimal separator.
+                    double index = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);//
                     if (index <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && index >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
                     {
                         PublicValue.fp_alarm.IntUpDown_RACC.Value = index;
@@ -936,7 +934,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_RapidDEC.Active = false;
                     }
-                    double index = double.Parse(strT[1]);
+                    double index = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);
                     if (index <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && index >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
                         PublicValue.fp_alarm.IntUpDown_RDEC.Value = index;
@@ -1236,30 +1234,38 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             //外电压
             if (strInfo.IndexOf("READOK:GT06IEXVOL=") != -1)
             {
-                // The text after "=" must be a plain integer; any non-numeric tail makes int.Parse
-                // throw, and this branch has no try/catch, so the exception leaves Deal_Msg.
-                int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06IEXVOL=") + 18));
-                if (T == 0)
+                // A trailing '#' is trimmed; any other non-numeric tail leaves the switch as it
+                // was, and the rest of the reply is still read.
+                try
                 {
-                    PublicValue.fp_dataacq.sw_GS900_VolUpdate.Active = false;
+                    int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06IEXVOL=") + 18).TrimEnd('#'));
+                    if (T == 0)
+                    {
+                        PublicValue.fp_dataacq.sw_GS900_VolUpdate.Active = false;
+                    }
+                    else
+                    {
+                        PublicValue.fp_dataacq.sw_GS900_VolUpdate.Active = true;
+                    }
                 }
-                else
-                {
-                    PublicValue.fp_dataacq.sw_GS900_VolUpdate.Active = true;
-                }
+                catch { }
             }
             //ICCID外报
             if (strInfo.IndexOf("READOK:GT06ICCID=") != -1)
             {
-                int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06ICCID=") + 17));
-                if (T == 0)
+                try
                 {
-                    PublicValue.fp_dataacq.sw_GS900_ICCIDUpdate.Active = false;
+                    int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06ICCID=") + 17).TrimEnd('#'));
+                    if (T == 0)
+                    {
+                        PublicValue.fp_dataacq.sw_GS900_ICCIDUpdate.Active = false;
+                    }
+                    else
+                    {
+                        PublicValue.fp_dataacq.sw_GS900_ICCIDUpdate.Active = true;
+                    }
                 }
-                else
-                {
-                    PublicValue.fp_dataacq.sw_GS900_ICCIDUpdate.Active = true;
-                }
+                catch { }
                 // Returns before the alarm section, so alarm keys in the same reply are not
                 // processed.
                 return;
@@ -1286,10 +1292,14 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             }
             if (strInfo.IndexOf("SENDS:") != -1)
             {
-                string strT = strInfo.Substring(strInfo.IndexOf("SENDS:") + 6);
-                // No try/catch and no trimming here: a trailing line end or '#' after the number
-                // makes int.Parse throw out of Deal_Msg.
-                PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(strT);
+                // A trailing '#' is trimmed; other text after the number leaves the value as it
+                // was, and the alarm keys after it are still read.
+                string strT = strInfo.Substring(strInfo.IndexOf("SENDS:") + 6).TrimEnd('#');
+                try
+                {
+                    PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(strT);
+                }
+                catch { }
             }
             //断电报警
             if (strInfo.IndexOf("PowerAlm:") != -1)

@@ -111,26 +111,27 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     if (obj.IndexOf("R:") != -1)        //按时采集
                     {
                         // Up to four times are accepted, each given as HHMM with no colon. For
-                        // example, "0830" is shown as "08:30". The alarm mode is selected even if
-                        // no time is given.
+                        // example, "0830" is shown as "08:30"; an empty time ("R:" after all four
+                        // were cleared) is shown as it is. The alarm mode is selected even if no
+                        // time is given.
                         String[] vs = obj.Substring(obj.IndexOf("R:") + 2).Split(new Char[] { ',' });
 
                         PublicValue.fp_dataacq.RB_Alarm.Checked = true;
                         if (vs.Length > 0)
                         {
-                            PublicValue.fp_dataacq.TimePicker_Alarm1.Text = vs[0].Insert(2, ":");
+                            PublicValue.fp_dataacq.TimePicker_Alarm1.Text = vs[0].Length < 2 ? vs[0] : vs[0].Insert(2, ":");
                         }
                         if (vs.Length > 1)
                         {
-                            PublicValue.fp_dataacq.TimePicker_Alarm2.Text = vs[1].Insert(2, ":");
+                            PublicValue.fp_dataacq.TimePicker_Alarm2.Text = vs[1].Length < 2 ? vs[1] : vs[1].Insert(2, ":");
                         }
                         if (vs.Length > 2)
                         {
-                            PublicValue.fp_dataacq.TimePicker_Alarm3.Text = vs[2].Insert(2, ":");
+                            PublicValue.fp_dataacq.TimePicker_Alarm3.Text = vs[2].Length < 2 ? vs[2] : vs[2].Insert(2, ":");
                         }
                         if (vs.Length > 3)
                         {
-                            PublicValue.fp_dataacq.TimePicker_Alarm4.Text = vs[3].Insert(2, ":");
+                            PublicValue.fp_dataacq.TimePicker_Alarm4.Text = vs[3].Length < 2 ? vs[3] : vs[3].Insert(2, ":");
                         }
                     }
 
@@ -184,7 +185,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                             }
 
                             // The time uses the same HHMM to HH:MM form as the alarm times.
-                            PublicValue.fp_dataacq.TimePicker_Week.Text = Week[1].Insert(2, ":");
+                            PublicValue.fp_dataacq.TimePicker_Week.Text = Week[1].Length < 2 ? Week[1] : Week[1].Insert(2, ":");
                         }
                         PublicValue.fp_dataacq.RB_Week.Checked = true;
                     }

@@ -50,16 +50,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         int index_ACC = sta.IndexOf("ACC:");
                         if (index_ACC != -1)
                         {
-                            // GPS and ACC can share one field. The GPS text keeps its "GPS:"
-                            // prefix and runs up to where "ACC:" starts, and ACC gets what
-                            // follows. Example: "GPS:VALID ACC:ON" gives "GPS:VALID " and "ON".
-                            PublicValue.fp_system.textBox_GPSSta.Text = sta.Substring(index_GPS, index_ACC - index_GPS);
+                            // GPS and ACC can share one field. The GPS text runs from after
+                            // "GPS:" up to where "ACC:" starts, and ACC gets what follows.
+                            // Example: "GPS:VALID ACC:ON" gives "VALID " and "ON".
+                            PublicValue.fp_system.textBox_GPSSta.Text = sta.Substring(index_GPS + 4, index_ACC - index_GPS - 4);
                             PublicValue.fp_system.textBox_ACC.Text = sta.Substring(index_ACC + 4);
                         }
                         else
                         {
-                            // Without ACC, the "GPS:" prefix is dropped (4 chars). With ACC it is
-                            // kept, so the two paths show the text differently.
+                            // Without ACC, the "GPS:" prefix is dropped (4 chars) as well.
                             PublicValue.fp_system.textBox_GPSSta.Text = sta.Substring(index_GPS + 4);
                         }
                     }
@@ -157,7 +156,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 int index_sends = temp.IndexOf("SENDS:");
                 if (index_sends != -1)
                 {
-                    str_DevSends = temp.Substring(index_sends + 6);
+                    // A trailing line end or '#' is trimmed as for TIMER.
+                    str_DevSends = temp.Substring(index_sends + 6).TrimEnd('\n').TrimEnd('\r').TrimEnd('#');
                     PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(str_DevSends);
                 }
                 //HBT
@@ -1089,7 +1089,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     }
                     // The deceleration threshold is parsed as double, so decimal values such as
                     // "1.00" are accepted.
-                    double num = double.Parse(numSet[1]);
+                    double num = double.Parse(numSet[1], System.Globalization.CultureInfo.InvariantCulture);
                     if (num <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && num >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
                         PublicValue.fp_alarm.IntUpDown_RDEC.Value = num;
@@ -1311,14 +1311,17 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             {
                 SetSENSORSET(strInfo);
             }
-            // This block has no try/catch. If the text after "SENDS:" is not a bare integer, the
-            // parse exception leaves Deal_Msg, and the handlers after it are skipped for this
-            // reply.
+            // A trailing '#' is trimmed. If the rest after "SENDS:" is still not a bare integer,
+            // the value is left as it was, and the handlers after it still run for this reply.
             if (strInfo.IndexOf("SENDS:") != -1)
             {
                 // Offset 6 is the length of "SENDS:".
-                string gpstime = strInfo.Substring(strInfo.IndexOf("SENDS:") + 6);
-                PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(gpstime);
+                string gpstime = strInfo.Substring(strInfo.IndexOf("SENDS:") + 6).TrimEnd('#');
+                try
+                {
+                    PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(gpstime);
+                }
+                catch { }
             }
             if (strInfo.IndexOf("PowerAlm:") != -1)
             {

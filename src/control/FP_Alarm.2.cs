@@ -398,6 +398,7 @@ namespace SunnyUI_ObtaRo.control
 
                 SW_MoveAlarm.ActiveText = "开";
                 SW_MoveAlarm.InActiveText = "关";
+                GB_MovingAlarm.Text = "位移报警";
                 lable_MoveReport.Text = "上报方式";
                 lable_MoveRadius.Text = "半径(米)";
 

@@ -1,5 +1,6 @@
 using Sunny.UI;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 namespace SunnyUI_ObtaRo.control
 {
@@ -110,11 +111,11 @@ namespace SunnyUI_ObtaRo.control
 			{
 				// The argument order depends on the model. Names without "GS900" get threshold
 				// then report; "GS900" names get report then threshold; "_WTWD_GS900" names go
-				// back to threshold then report. N1 gives one decimal, e.g. 2.5 -> "2.5". It uses
-				// the current culture's separators and adds group separators at 1000 and above.
-				text = ((!SW_RapidACC.Active) ? "ACCEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1") + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("ACCEL,ON," + comBox_RapidACCReport.SelectedIndex + "," + IntUpDown_RACC.Value.ToString("N1") + "#\r\n") : ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1") + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n"))));
+				// back to threshold then report. N1 gives one decimal, e.g. 2.5 -> "2.5", with the
+				// invariant culture's '.' whatever the system's culture, as ',' separates the fields.
+				text = ((!SW_RapidACC.Active) ? "ACCEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("ACCEL,ON," + comBox_RapidACCReport.SelectedIndex + "," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n"))));
 				strAlarmSetCmds.Add(text);
-				text = ((!SW_RapidDEC.Active) ? "DECEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1") + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("DECEL,ON," + comBox_RapidDECReport.SelectedIndex + "," + IntUpDown_RDEC.Value.ToString("N1") + "#\r\n") : ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1") + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n"))));
+				text = ((!SW_RapidDEC.Active) ? "DECEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("DECEL,ON," + comBox_RapidDECReport.SelectedIndex + "," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n"))));
 				strAlarmSetCmds.Add(text);
 				// Same order for every non-X_GS10G model, sent as report, angle, speed, time.
 				text = ((!SW_RapidTurns.Active) ? "RASHTURNALM,OFF#\r\n" : ("RASHTURNALM,ON," + comBox_RapidTurnsReport.SelectedIndex + "," + IntUpDown_TAngle.Value + "," + IntUpDown_TSpeed.Value + "," + IntUpDown_TTime.Value + "#\r\n"));
@@ -123,9 +124,9 @@ namespace SunnyUI_ObtaRo.control
 			// Collision and rollover are sent only when their tab is present.
 			if (Find_tabPage("tabPage_PZ"))
 			{
-				text = ((!SW_COLLISION.Active) ? "COLLISION,OFF#\r\n" : ("COLLISION,ON," + DbUpDown_COLLISION.Value.ToString("N1") + "," + comBox_COLLISION.SelectedIndex + "#\r\n"));
+				text = ((!SW_COLLISION.Active) ? "COLLISION,OFF#\r\n" : ("COLLISION,ON," + DbUpDown_COLLISION.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_COLLISION.SelectedIndex + "#\r\n"));
 				strAlarmSetCmds.Add(text);
-				text = ((!SW_ROLLOVER.Active) ? "ROLLOVER,OFF#\r\n" : ("ROLLOVER,ON," + IntUpDown_ROLLOVER.Value.ToString("N1") + "," + comBox_ROLLOVER.SelectedIndex + "#\r\n"));
+				text = ((!SW_ROLLOVER.Active) ? "ROLLOVER,OFF#\r\n" : ("ROLLOVER,ON," + IntUpDown_ROLLOVER.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_ROLLOVER.SelectedIndex + "#\r\n"));
 				strAlarmSetCmds.Add(text);
 			}
 			// Both buttons stay disabled until the timer reaches its final step, so a new get or
