@@ -154,9 +154,9 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 index = substr.IndexOf("SENDS:");
                 if (index != -1)//如果找到关键字符
                 {
-                    // A trailing '#' is trimmed as for TIMER; anything else that is not a bare
-                    // integer throws out of this method.
-                    str_DevSends = substr.Substring(index + 6).TrimEnd('\n').TrimEnd('\r').TrimEnd('#');
+                    // A trailing '#' is trimmed (FMain has already removed the line end); anything
+                    // else that is not a bare integer throws out of this method.
+                    str_DevSends = substr.Substring(index + 6).TrimEnd('#');
                     PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(str_DevSends);
                 }
                 index = substr.IndexOf("SOS number:");

@@ -156,8 +156,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 int index_sends = temp.IndexOf("SENDS:");
                 if (index_sends != -1)
                 {
-                    // A trailing line end or '#' is trimmed as for TIMER.
-                    str_DevSends = temp.Substring(index_sends + 6).TrimEnd('\n').TrimEnd('\r').TrimEnd('#');
+                    // A trailing '#' is trimmed (FMain has already removed the line end).
+                    str_DevSends = temp.Substring(index_sends + 6).TrimEnd('#');
                     PublicValue.fp_alarm.Int_GS900SensorCtrlGpsTime.Value = int.Parse(str_DevSends);
                 }
                 //HBT
