@@ -89,7 +89,7 @@ REPLY = {
         'POWERALM': 'PowerAlm:{v}', 'KEYALM': 'SOS ALARM :{v}', 'SPEEDCHGALM': 'SPEEDCHANGE:{v}',
     }),
 }
-ALIAS = {'GXX': {'SENMODE': 'SEN_MODE'}}   # GXX queries/sets SENMODE, answers SEN_MODE (GAPS §4)
+ALIAS = {'GXX': {'SENMODE': 'SEN_MODE'}}   # GXX queries/sets SENMODE, answers SEN_MODE
 # The APN and server replies also carry their locks, which the program sets but never asks for.
 LOCK = {'APN': 'APNLOCK', 'SERVER': 'SERVERLOCK'}
 

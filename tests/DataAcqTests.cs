@@ -48,7 +48,7 @@ namespace Tests
             Assert.Equal(expected, Gxx());
         }
 
-        // S8, S1: a parameter dump's TIMER (and X_GS10G's HBT) fill the shown GS900-tab boxes;
+        // A parameter dump's TIMER (and X_GS10G's HBT) fill the shown GS900-tab boxes;
         // a last SENDS field keeps its '#' and still sets the alarm page's GPS time.
         [Theory]
         [InlineData("GS900", "IMEI:1;ICCID:2;TIMER:30,60;SENDS:12#", 100, 100)]
@@ -93,7 +93,7 @@ namespace Tests
                 PublicValue.fp_gprs.SW_S40_LightEn.Active, Page.TimePicker_Alarm1.Text }));
         }
 
-        // S3: Chinese keeps the switch that X_GS10G's POW_REPORT sends, as English does.
+        // Chinese keeps the switch that X_GS10G's POW_REPORT sends, as English does.
         [Fact]
         public void XGs10gInChinese_KeepsTheVoltageSwitch_AndDisablesIccid()
         {

@@ -44,7 +44,7 @@ namespace Tests
             Assert.Equal(expected, Boxes());
         }
 
-        // G1: each family's centre reply is the number that Set deletes once the centre box is emptied; once the
+        // Each family's centre reply is the number that Set deletes once the centre box is emptied; once the
         // device answers that it has no centre number, Set deletes it no more.
         [Theory]
         [InlineData("G18", "CENTER,A,13800138001,1,0#", "13800138001", "", "NO CENTER NUMBER!")]
