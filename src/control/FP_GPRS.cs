@@ -12,8 +12,7 @@ namespace SunnyUI_ObtaRo.control
         public FP_GPRS()
         {
             InitializeComponent();
-            // The tab headers are hidden; FMain.UI_DeviceChange picks the wired (0) or S40 (1)
-            // page.
+            // The tab headers are hidden; FMain.UI_DeviceChange picks the wired (0) or S40 (1) page.
             uiTabControl1.TabVisible = false;
             // The priority starts at GPS>WiFi>LBS so that a Set never sends "P:-1".
             comBox_S40_Priority.SelectedIndex = 0;
