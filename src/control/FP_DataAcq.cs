@@ -321,7 +321,7 @@ namespace SunnyUI_ObtaRo.control
         public void InitLanguage()
         {
             // Captured before the combo items may be cleared and rebuilt further down.
-            int temp = comBox_GS900SendMode.SelectedIndex;
+            int sendModeIndex = comBox_GS900SendMode.SelectedIndex;
             // Language 1 selects English. Every other value selects Chinese.
             if (PublicValue.Language == 1)
             {
@@ -474,13 +474,13 @@ namespace SunnyUI_ObtaRo.control
             // restored only if it still fits the new list, and otherwise falls back to 0. Example:
             // index 3 from the four-item GS900 list becomes 0 when the two-item X_GS10G list is
             // loaded.
-            if (temp == -1 || temp >= comBox_GS900SendMode.Items.Count)
+            if (sendModeIndex == -1 || sendModeIndex >= comBox_GS900SendMode.Items.Count)
             {
                 comBox_GS900SendMode.SelectedIndex = 0;
             }
             else
             {
-                comBox_GS900SendMode.SelectedIndex = temp;
+                comBox_GS900SendMode.SelectedIndex = sendModeIndex;
             }
         }
 
@@ -977,10 +977,10 @@ namespace SunnyUI_ObtaRo.control
                 switch (CmdGetStep)
                 {
                     case 0:
-                        string strTemp = strGetCmd[GetCmdIndex++];
+                        string strCmd = strGetCmd[GetCmdIndex++];
                         // A failed send ends the queue at once instead of moving on to the next
                         // command.
-                        if (!PublicValue.fmain.COM_SendCmd(strTemp, 0))
+                        if (!PublicValue.fmain.COM_SendCmd(strCmd, 0))
                         {
                             CmdGetStep = 2;
                             break;
@@ -1014,8 +1014,8 @@ namespace SunnyUI_ObtaRo.control
                 switch (CmdSetStep)
                 {
                     case 0:
-                        string strTemp = strSetCmd[SetCmdIndex++];
-                        if (!PublicValue.fmain.COM_SendCmd(strTemp, 0))
+                        string strCmd = strSetCmd[SetCmdIndex++];
+                        if (!PublicValue.fmain.COM_SendCmd(strCmd, 0))
                         {
                             CmdSetStep = 2;
                             break;
