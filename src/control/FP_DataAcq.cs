@@ -600,52 +600,52 @@ namespace SunnyUI_ObtaRo.control
 
                 // With the designer defaults this sends "TIMER,40,300#\r\n": the ACC-on value
                 // first, then ACC-off.
-                string cmd = "TIMER," + IntUpDown_AccONRPT.Value.ToString() + "," + IntUpDown_AccOFFRPT.Value.ToString() + "#\r\n";
-                if (PublicValue.fmain.COM_SendCmd(cmd, 1000))
+                string timerCmd = "TIMER," + IntUpDown_AccONRPT.Value.ToString() + "," + IntUpDown_AccOFFRPT.Value.ToString() + "#\r\n";
+                if (PublicValue.fmain.COM_SendCmd(timerCmd, 1000))
                 {
                     // With the defaults this sends "HBT,3,5#\r\n", in the same on-then-off order.
-                    string cmd2 = "HBT," + IntUpDown_AccONHT.Value.ToString() + "," + IntUpDown_AccOFFHT.Value.ToString() + "#\r\n";
-                    if (PublicValue.fmain.COM_SendCmd(cmd2, 1000))
+                    string hbtCmd = "HBT," + IntUpDown_AccONHT.Value.ToString() + "," + IntUpDown_AccOFFHT.Value.ToString() + "#\r\n";
+                    if (PublicValue.fmain.COM_SendCmd(hbtCmd, 1000))
                     {
-                        string cmd3 = "IGNATION_ACC,";
+                        string accCmd = "IGNATION_ACC,";
                         if (SW_IGANTION_ACC.Active)
                         {
-                            cmd3 = cmd3 + "ON#\r\n";
+                            accCmd = accCmd + "ON#\r\n";
                         }
                         else
                         {
-                            cmd3 = cmd3 + "OFF#\r\n";
+                            accCmd = accCmd + "OFF#\r\n";
                         }
-                        if (PublicValue.fmain.COM_SendCmd(cmd3, 1000))
+                        if (PublicValue.fmain.COM_SendCmd(accCmd, 1000))
                         {
                             // Voltage and ICCID reporting go as two separate INFOUSE commands with
                             // an ON/OFF suffix.
-                            string cmd4 = "INFOUSE,EXT,";
+                            string extVolCmd = "INFOUSE,EXT,";
                             if (SW_VolUpdate.Active == true)
                             {
-                                cmd4 = cmd4 + "ON#\r\n";
+                                extVolCmd = extVolCmd + "ON#\r\n";
                             }
                             else
                             {
-                                cmd4 = cmd4 + "OFF#\r\n";
+                                extVolCmd = extVolCmd + "OFF#\r\n";
                             }
-                            if (PublicValue.fmain.COM_SendCmd(cmd4, 1000))
+                            if (PublicValue.fmain.COM_SendCmd(extVolCmd, 1000))
                             {
-                                string cmd5 = "INFOUSE,ICCID,";
+                                string iccidCmd = "INFOUSE,ICCID,";
                                 if (SW_ICCIDUpdate.Active == true)
                                 {
-                                    cmd5 = cmd5 + "ON#\r\n";
+                                    iccidCmd = iccidCmd + "ON#\r\n";
                                 }
                                 else
                                 {
-                                    cmd5 = cmd5 + "OFF#\r\n";
+                                    iccidCmd = iccidCmd + "OFF#\r\n";
                                 }
-                                if (PublicValue.fmain.COM_SendCmd(cmd5, 1000))
+                                if (PublicValue.fmain.COM_SendCmd(iccidCmd, 1000))
                                 {
                                     // With the defaults this sends "INFOTRAN,300,3600#\r\n": the
                                     // ACC-on interval first, then ACC-off.
-                                    string cmd6 = "INFOTRAN," + IntUpDown_InfoUpdateT1.Value.ToString() + "," + IntUpDown_InfoUpdateT2.Value.ToString() + "#\r\n";
-                                    PublicValue.fmain.COM_SendCmd(cmd6, 1000);
+                                    string infoTranCmd = "INFOTRAN," + IntUpDown_InfoUpdateT1.Value.ToString() + "," + IntUpDown_InfoUpdateT2.Value.ToString() + "#\r\n";
+                                    PublicValue.fmain.COM_SendCmd(infoTranCmd, 1000);
                                 }
                             }
                         }
