@@ -879,8 +879,7 @@ namespace SunnyUI_ObtaRo.control
                     return;
                 }
                 btn_GS900Set.Enabled = false;
-                string strCmd = "";
-                strCmd = "TIMER," + Int_GS900AccONRPT.Value.ToString() + "," + Int_GS900AccOFFRPT.Value.ToString() + "#\r\n";
+                string strCmd = "TIMER," + Int_GS900AccONRPT.Value.ToString() + "," + Int_GS900AccOFFRPT.Value.ToString() + "#\r\n";
                 if (PublicValue.fmain.COM_SendCmd(strCmd, 200))
                 {
                     strCmd = "HBT," + Int_GS900AccONHT.Value.ToString() + "," + Int_GS900AccOFFHT.Value.ToString() + "#\r\n";
