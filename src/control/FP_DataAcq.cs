@@ -494,13 +494,13 @@ namespace SunnyUI_ObtaRo.control
         /// then any other value to stop.
         /// </summary>
         private bool CmdGetFlg = false;         //命令发送标志 true
-        private int CmdGetStep = 0;             //发送命令步骤 1发送 2
+        private int CmdGetStep = 0;             //发送命令步骤 0发送 1等待
 
         /// <summary>
         /// The same scheme as the read flags, used for the queued write list.
         /// </summary>
         private bool CmdSetFlg = false;         //命令发送标志 true
-        private int CmdSetStep = 0;             //发送命令步骤 1发送 2
+        private int CmdSetStep = 0;             //发送命令步骤 0发送 1等待
 
         /// <summary>
         /// Counts timer ticks after each queued send. It is shared by the read and write queues.
