@@ -657,16 +657,16 @@ namespace SunnyUI_ObtaRo.control
                 trackBar_RACC.Minimum = 10;
                 // The bounds are doubles because this box holds fractional values in the other
                 // mode; integer steps of 1 are used here.
-                IntUpDown_RACC.Maximum = (double)300;
-                IntUpDown_RACC.Minimum = (double)10;
-                IntUpDown_RACC.Step = (double)1;
+                IntUpDown_RACC.Maximum = 300;
+                IntUpDown_RACC.Minimum = 10;
+                IntUpDown_RACC.Step = 1;
 
                 // 急减速
                 trackBar_RDEC.Maximum = 300;
                 trackBar_RDEC.Minimum = 10;
-                IntUpDown_RDEC.Maximum = (double)300;
-                IntUpDown_RDEC.Minimum = (double)10;
-                IntUpDown_RDEC.Step = (double)1;
+                IntUpDown_RDEC.Maximum = 300;
+                IntUpDown_RDEC.Minimum = 10;
+                IntUpDown_RDEC.Step = 1;
 
 
             }
@@ -680,16 +680,16 @@ namespace SunnyUI_ObtaRo.control
                 trackBar_RACC.Minimum = 1;
                 // Fractional range with 0.1 steps. RapidACCValue and RapidDECValue are stored as
                 // double so these tenths survive a save and reload.
-                IntUpDown_RACC.Maximum = (double)10.0;
-                IntUpDown_RACC.Minimum = (double)0.1;
-                IntUpDown_RACC.Step = (double)0.1;
+                IntUpDown_RACC.Maximum = 10.0;
+                IntUpDown_RACC.Minimum = 0.1;
+                IntUpDown_RACC.Step = 0.1;
 
                 // 急减速
                 trackBar_RDEC.Maximum = 100;
                 trackBar_RDEC.Minimum = 1;
-                IntUpDown_RDEC.Maximum = (double)10.0;
-                IntUpDown_RDEC.Minimum = (double)0.1;
-                IntUpDown_RDEC.Step = (double)0.1;
+                IntUpDown_RDEC.Maximum = 10.0;
+                IntUpDown_RDEC.Minimum = 0.1;
+                IntUpDown_RDEC.Step = 0.1;
             }
         }
         /// <summary>
