@@ -614,8 +614,7 @@ namespace SunnyUI_ObtaRo.control
             fP_Alarm_Parameter.ROLLOVERAngle = IntUpDown_ROLLOVER.Value;
             // Newtonsoft serializes all public properties of the object, using their declared
             // names, as a single JSON object.
-            string text = JsonConvert.SerializeObject(fP_Alarm_Parameter);
-            return text;
+            return JsonConvert.SerializeObject(fP_Alarm_Parameter);
 
         }
 
