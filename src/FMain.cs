@@ -29,7 +29,7 @@ namespace SunnyUI_ObtaRo
 
         private static StringBuilder strCOMLog=new StringBuilder();
         private string str_DevSensorset = "";
-        private static volatile bool _isReceiving1 = false;
+        private static volatile bool _isReceiving = false;
         private bool preServerUrlLock;
         public string str_CENTER = "";
         public string pre_str_CENTER = "";
@@ -38,7 +38,7 @@ namespace SunnyUI_ObtaRo
 
         public void textBox_COMMsg_AddMsg(string msg)
         {
-            //防止回车添加
+            //追加到日志缓存，达到文本框长度上限时先写入日志文件再清空
             strCOMLog.Append(msg);
             if (strCOMLog.Length >= textBox_COMMsg.MaxLength)
             {
@@ -788,7 +788,7 @@ namespace SunnyUI_ObtaRo
                     PublicValue.serialPort1.Open();
                     PublicValue.portBaseStream = PublicValue.serialPort1.BaseStream;
 
-                    //清楚串口缓存
+                    //清除串口缓存
                     //Mono下缓存为空时ReadExisting会超时抛出异常
                     if (PublicValue.serialPort1.BytesToRead > 0)
                     {
@@ -796,7 +796,7 @@ namespace SunnyUI_ObtaRo
                     }
                     PublicValue.serialPort1.DataReceived += new SerialDataReceivedEventHandler(PublicValue.fmain.SerialPort1_DataReceived);
 
-                    //更状态图
+                    //更新状态图
                     COM_Open = true;
                     uiAvatar_Connect.Symbol = 358716;
                     return true;
@@ -827,7 +827,7 @@ namespace SunnyUI_ObtaRo
 
                     // 等待正在处理的事件完成，增加超时机制
                     int waitTime = Environment.TickCount;
-                    while ((Environment.TickCount - waitTime < 2000) && _isReceiving1)
+                    while ((Environment.TickCount - waitTime < 2000) && _isReceiving)
                     {
                         Application.DoEvents();
                     }
@@ -910,25 +910,25 @@ namespace SunnyUI_ObtaRo
 
                 UpdateTextBox_COMInfo myUpdateTextBox_COMInfo = new UpdateTextBox_COMInfo(TextBox_COMInfo);
 
-                _isReceiving1 = true;
+                _isReceiving = true;
 
-                string str = "";
+                string received = "";
                 for (int i = 0; i < 3; i++)
                 {
                     if (serialPort.BytesToRead > 0)
                     {
-                        str += serialPort.ReadExisting();
+                        received += serialPort.ReadExisting();
                     }
                     Thread.Sleep(50);
                 }
 
 
-                string[] strtemp = str.Split('\n');
+                string[] lines = received.Split('\n');
                 if(PublicValue.DevName == "S40")
                 {
-                    for (int i = 0; i < strtemp.Length; i++)
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string strMsg = strtemp[i].TrimEnd('\r');
+                        string strMsg = lines[i].TrimEnd('\r');
                         if (strMsg != "")
                         {
                             Invoke(new EventHandler(delegate
@@ -940,9 +940,9 @@ namespace SunnyUI_ObtaRo
                 }
                 else if(PublicValue.DevName.IndexOf("X_GS10G") != -1)
                 {
-                    for (int i = 0; i < strtemp.Length; i++)
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string strMsg = strtemp[i].TrimEnd('\r').TrimEnd(';');
+                        string strMsg = lines[i].TrimEnd('\r').TrimEnd(';');
                         if (strMsg != "")
                         {
                             Invoke(new EventHandler(delegate
@@ -954,9 +954,9 @@ namespace SunnyUI_ObtaRo
                 }
                 else if(PublicValue.DevName.IndexOf("GS900") != -1)
                 {
-                    for (int i = 0; i < strtemp.Length; i++)
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string strMsg = strtemp[i].TrimEnd('\r').TrimEnd(';');
+                        string strMsg = lines[i].TrimEnd('\r').TrimEnd(';');
                         if (strMsg != "")
                         {
                             Invoke(new EventHandler(delegate
@@ -968,9 +968,9 @@ namespace SunnyUI_ObtaRo
                 }
                 else
                 {
-                    for (int i = 0; i < strtemp.Length; i++)
+                    for (int i = 0; i < lines.Length; i++)
                     {
-                        string strMsg = strtemp[i].TrimEnd('\r');
+                        string strMsg = lines[i].TrimEnd('\r');
                         if (strMsg != "")
                         {
                             Invoke(new EventHandler(delegate
@@ -982,13 +982,13 @@ namespace SunnyUI_ObtaRo
                 }
                 
 
-                if (str.Length != 0 && PublicValue.LogOnOff)
+                if (received.Length != 0 && PublicValue.LogOnOff)
                 {
-                    Invoke(myUpdateTextBox_COMInfo, new object[] { str });
+                    Invoke(myUpdateTextBox_COMInfo, new object[] { received });
                 }
             }
             catch (Exception ex) { }
-            _isReceiving1 = false;
+            _isReceiving = false;
         }
         //将日志写入文件
         private void SaveLogToFile(string filename, string data)
