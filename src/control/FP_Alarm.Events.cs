@@ -15,7 +15,7 @@ namespace SunnyUI_ObtaRo.control
 				MessageBox.Show("Open COM first!");
 				return;
 			}
-			string text = "";
+			string cmd;
 			// Cleared first so a previous run's commands are not sent again. Every command below
 			// ends in "#\r\n".
 			strAlarmSetCmds.Clear();
@@ -28,84 +28,84 @@ namespace SunnyUI_ObtaRo.control
 				{
 					// The report mode is sent as the combo box's zero-based index, so the order of
 					// the combo items must match what the device expects.
-					text = "SENALM,ON," + comBox_SensorReport.SelectedIndex + "#\r\n";
-					strAlarmSetCmds.Add(text);
-					text = "SEN_MODE," + comBox_SensorMode.SelectedIndex + "#\r\n";
-					strAlarmSetCmds.Add(text);
-					text = "SENSORSET," + Int_GS900SensorTime.Value + "," + Int_GS900SensorGpsCtrlCount.Value + "," + Int_GS900SensorAlarmCount.Value + "," + Int_GS900SensorIntTime.Value + "#\r\n";
-					strAlarmSetCmds.Add(text);
-					text = "SENDS," + Int_GS900SensorCtrlGpsTime.Value + "#\r\n";
-					strAlarmSetCmds.Add(text);
+					cmd = "SENALM,ON," + comBox_SensorReport.SelectedIndex + "#\r\n";
+					strAlarmSetCmds.Add(cmd);
+					cmd = "SEN_MODE," + comBox_SensorMode.SelectedIndex + "#\r\n";
+					strAlarmSetCmds.Add(cmd);
+					cmd = "SENSORSET," + Int_GS900SensorTime.Value + "," + Int_GS900SensorGpsCtrlCount.Value + "," + Int_GS900SensorAlarmCount.Value + "," + Int_GS900SensorIntTime.Value + "#\r\n";
+					strAlarmSetCmds.Add(cmd);
+					cmd = "SENDS," + Int_GS900SensorCtrlGpsTime.Value + "#\r\n";
+					strAlarmSetCmds.Add(cmd);
 				}
 				else
 				{
-					text = "SENALM,OFF#\r\n";
-					strAlarmSetCmds.Add(text);
+					cmd = "SENALM,OFF#\r\n";
+					strAlarmSetCmds.Add(cmd);
 				}
 			}
 			else
 			{
 				// Unlike the branch above, these models always get SENMODE and SENSORSET, even
 				// when the sensor alarm is off.
-				text = ((!SW_SENSOR.Active) ? "SENALM,OFF#\r\n" : ("SENALM,ON," + comBox_SensorReport.SelectedIndex + "#\r\n"));
-				strAlarmSetCmds.Add(text);
-				text = "SENMODE," + comBox_SensorMode.SelectedIndex + "#\r\n";
-				strAlarmSetCmds.Add(text);
-				text = "SENSORSET," + trackBar_SensorValue.Value + "#\r\n";
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_SENSOR.Active) ? "SENALM,OFF#\r\n" : ("SENALM,ON," + comBox_SensorReport.SelectedIndex + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
+				cmd = "SENMODE," + comBox_SensorMode.SelectedIndex + "#\r\n";
+				strAlarmSetCmds.Add(cmd);
+				cmd = "SENSORSET," + trackBar_SensorValue.Value + "#\r\n";
+				strAlarmSetCmds.Add(cmd);
 				// The movement command is built only when that tab exists in the menu control, so
 				// removing the tab also removes the command.
 				if (Find_tabPage("tabPage_WY"))
 				{
-					text = ((!SW_MoveAlarm.Active) ? "MOVING,OFF#\r\n" : ("MOVING,ON," + trackBar_Move.Value + "," + comBox_Move.SelectedIndex + "#\r\n"));
-					strAlarmSetCmds.Add(text);
+					cmd = ((!SW_MoveAlarm.Active) ? "MOVING,OFF#\r\n" : ("MOVING,ON," + trackBar_Move.Value + "," + comBox_Move.SelectedIndex + "#\r\n"));
+					strAlarmSetCmds.Add(cmd);
 				}
 			}
 			// Only X_GS10G gets a third POWERALM value, the limit time. Other models get report
 			// mode and threshold only.
-			text = ((!SW_PowerAlarm.Active) ? "POWERALM,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("X_GS10G") != -1)) ? ("POWERALM,ON," + comBox_PowerReport.SelectedIndex + "," + trackBar_PowerAlarm.Value + "#\r\n") : ("POWERALM,ON," + comBox_PowerReport.SelectedIndex + "," + trackBar_PowerAlarm.Value + "," + trackBar_PowerAlarmLimitTime.Value + "#\r\n")));
-			strAlarmSetCmds.Add(text);
-			text = ((!SW_BattAlarm.Active) ? "BATALM,OFF#\r\n" : ("BATALM,ON," + comBox_BattAlarm.SelectedIndex + "#\r\n"));
-			strAlarmSetCmds.Add(text);
-			text = ((!SW_Speed.Active) ? "SPEED,OFF#\r\n" : ("SPEED,ON," + trackBar_SpeedTime.Value + "," + trackBar_SpeedLimit.Value + "," + comBox_SpeedReport.SelectedIndex + "#\r\n"));
-			strAlarmSetCmds.Add(text);
+			cmd = ((!SW_PowerAlarm.Active) ? "POWERALM,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("X_GS10G") != -1)) ? ("POWERALM,ON," + comBox_PowerReport.SelectedIndex + "," + trackBar_PowerAlarm.Value + "#\r\n") : ("POWERALM,ON," + comBox_PowerReport.SelectedIndex + "," + trackBar_PowerAlarm.Value + "," + trackBar_PowerAlarmLimitTime.Value + "#\r\n")));
+			strAlarmSetCmds.Add(cmd);
+			cmd = ((!SW_BattAlarm.Active) ? "BATALM,OFF#\r\n" : ("BATALM,ON," + comBox_BattAlarm.SelectedIndex + "#\r\n"));
+			strAlarmSetCmds.Add(cmd);
+			cmd = ((!SW_Speed.Active) ? "SPEED,OFF#\r\n" : ("SPEED,ON," + trackBar_SpeedTime.Value + "," + trackBar_SpeedLimit.Value + "," + comBox_SpeedReport.SelectedIndex + "#\r\n"));
+			strAlarmSetCmds.Add(cmd);
 			// Checking Enabled rather than Active means a disabled switch leaves this command out
 			// altogether. An enabled switch sends either ON or OFF.
 			if (SW_Light.Enabled)
 			{
-				text = ((!SW_Light.Active) ? "RMV,OFF#\r\n" : ("RMV,ON," + comBox_LightReport.SelectedIndex + "#\r\n"));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_Light.Active) ? "RMV,OFF#\r\n" : ("RMV,ON," + comBox_LightReport.SelectedIndex + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
 			}
 			if (SW_SOSAlarm.Enabled)
 			{
 				// X_GS10G takes KEYALM; other models take SOSALM with the same arguments.
-				text = ((!(PublicValue.DevName.IndexOf("X_GS10G") != -1)) ? ((!SW_SOSAlarm.Active) ? "SOSALM,OFF#\r\n" : ("SOSALM,ON," + comBox_SOSReport.SelectedIndex + "#\r\n")) : ((!SW_SOSAlarm.Active) ? "KEYALM,OFF#\r\n" : ("KEYALM,ON," + comBox_SOSReport.SelectedIndex + "#\r\n")));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!(PublicValue.DevName.IndexOf("X_GS10G") != -1)) ? ((!SW_SOSAlarm.Active) ? "SOSALM,OFF#\r\n" : ("SOSALM,ON," + comBox_SOSReport.SelectedIndex + "#\r\n")) : ((!SW_SOSAlarm.Active) ? "KEYALM,OFF#\r\n" : ("KEYALM,ON," + comBox_SOSReport.SelectedIndex + "#\r\n")));
+				strAlarmSetCmds.Add(cmd);
 			}
-			text = ((!SW_ACCAlarm.Active) ? "ACCALM,OFF#\r\n" : ("ACCALM,ON," + comBox_ACCReport.SelectedIndex + "#\r\n"));
-			strAlarmSetCmds.Add(text);
+			cmd = ((!SW_ACCAlarm.Active) ? "ACCALM,OFF#\r\n" : ("ACCALM,ON," + comBox_ACCReport.SelectedIndex + "#\r\n"));
+			strAlarmSetCmds.Add(cmd);
 			if (SW_ACCOFFAlarm.Enabled)
 			{
-				text = ((!SW_ACCOFFAlarm.Active) ? "ACCOFFALM,OFF#\r\n" : ("ACCOFFALM,ON," + comBox_ACCOFFReport.SelectedIndex + "#\r\n"));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_ACCOFFAlarm.Active) ? "ACCOFFALM,OFF#\r\n" : ("ACCOFFALM,ON," + comBox_ACCOFFReport.SelectedIndex + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
 			}
 			if (PublicValue.DevName.IndexOf("X_GS10G") != -1)
 			{
 				// X_GS10G gets one SPEEDCHGALM command covering both acceleration and
 				// deceleration. It uses 1/0 instead of ON/OFF and sends every parameter even when
 				// off. That is why the two report combos are kept equal for this model.
-				text = (SW_RapidACC.Active ? "SPEEDCHGALM,1," : "SPEEDCHGALM,0,");
-				text = text + comBox_RapidACCReport.SelectedIndex + ",";
-				text = text + trackBar_RACC.Value + ",";
-				text = text + trackBar_RDEC.Value + ",";
+				cmd = (SW_RapidACC.Active ? "SPEEDCHGALM,1," : "SPEEDCHGALM,0,");
+				cmd = cmd + comBox_RapidACCReport.SelectedIndex + ",";
+				cmd = cmd + trackBar_RACC.Value + ",";
+				cmd = cmd + trackBar_RDEC.Value + ",";
 				// The trackbars are used directly here because on X_GS10G they map 1:1 to the
 				// up-down values.
-				text = text + IntUpDown_SpeedChgAlarmTime.Value + "#\r\n";
-				strAlarmSetCmds.Add(text);
-				text = (SW_RapidTurns.Active ? "RASHTURNALM,1," : "RASHTURNALM,0,");
-				text = text + comBox_RapidTurnsReport.SelectedIndex + ",";
-				text = text + IntUpDown_TAngle.Value + "," + IntUpDown_TSpeed.Value + "," + IntUpDown_TTime.Value + "#\r\n";
-				strAlarmSetCmds.Add(text);
+				cmd = cmd + IntUpDown_SpeedChgAlarmTime.Value + "#\r\n";
+				strAlarmSetCmds.Add(cmd);
+				cmd = (SW_RapidTurns.Active ? "RASHTURNALM,1," : "RASHTURNALM,0,");
+				cmd = cmd + comBox_RapidTurnsReport.SelectedIndex + ",";
+				cmd = cmd + IntUpDown_TAngle.Value + "," + IntUpDown_TSpeed.Value + "," + IntUpDown_TTime.Value + "#\r\n";
+				strAlarmSetCmds.Add(cmd);
 			}
 			else
 			{
@@ -113,21 +113,21 @@ namespace SunnyUI_ObtaRo.control
 				// then report; "GS900" names get report then threshold; "_WTWD_GS900" names go
 				// back to threshold then report. N1 gives one decimal, e.g. 2.5 -> "2.5", with the
 				// invariant culture's '.' whatever the system's culture, as ',' separates the fields.
-				text = ((!SW_RapidACC.Active) ? "ACCEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("ACCEL,ON," + comBox_RapidACCReport.SelectedIndex + "," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n"))));
-				strAlarmSetCmds.Add(text);
-				text = ((!SW_RapidDEC.Active) ? "DECEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("DECEL,ON," + comBox_RapidDECReport.SelectedIndex + "," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n"))));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_RapidACC.Active) ? "ACCEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("ACCEL,ON," + comBox_RapidACCReport.SelectedIndex + "," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("ACCEL,ON," + IntUpDown_RACC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidACCReport.SelectedIndex + "#\r\n"))));
+				strAlarmSetCmds.Add(cmd);
+				cmd = ((!SW_RapidDEC.Active) ? "DECEL,OFF#\r\n" : ((!(PublicValue.DevName.IndexOf("GS900") != -1)) ? ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n") : ((!(PublicValue.DevName.IndexOf("_WTWD_GS900") != -1)) ? ("DECEL,ON," + comBox_RapidDECReport.SelectedIndex + "," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "#\r\n") : ("DECEL,ON," + IntUpDown_RDEC.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_RapidDECReport.SelectedIndex + "#\r\n"))));
+				strAlarmSetCmds.Add(cmd);
 				// Same order for every non-X_GS10G model, sent as report, angle, speed, time.
-				text = ((!SW_RapidTurns.Active) ? "RASHTURNALM,OFF#\r\n" : ("RASHTURNALM,ON," + comBox_RapidTurnsReport.SelectedIndex + "," + IntUpDown_TAngle.Value + "," + IntUpDown_TSpeed.Value + "," + IntUpDown_TTime.Value + "#\r\n"));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_RapidTurns.Active) ? "RASHTURNALM,OFF#\r\n" : ("RASHTURNALM,ON," + comBox_RapidTurnsReport.SelectedIndex + "," + IntUpDown_TAngle.Value + "," + IntUpDown_TSpeed.Value + "," + IntUpDown_TTime.Value + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
 			}
 			// Collision and rollover are sent only when their tab is present.
 			if (Find_tabPage("tabPage_PZ"))
 			{
-				text = ((!SW_COLLISION.Active) ? "COLLISION,OFF#\r\n" : ("COLLISION,ON," + DbUpDown_COLLISION.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_COLLISION.SelectedIndex + "#\r\n"));
-				strAlarmSetCmds.Add(text);
-				text = ((!SW_ROLLOVER.Active) ? "ROLLOVER,OFF#\r\n" : ("ROLLOVER,ON," + IntUpDown_ROLLOVER.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_ROLLOVER.SelectedIndex + "#\r\n"));
-				strAlarmSetCmds.Add(text);
+				cmd = ((!SW_COLLISION.Active) ? "COLLISION,OFF#\r\n" : ("COLLISION,ON," + DbUpDown_COLLISION.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_COLLISION.SelectedIndex + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
+				cmd = ((!SW_ROLLOVER.Active) ? "ROLLOVER,OFF#\r\n" : ("ROLLOVER,ON," + IntUpDown_ROLLOVER.Value.ToString("N1", CultureInfo.InvariantCulture) + "," + comBox_ROLLOVER.SelectedIndex + "#\r\n"));
+				strAlarmSetCmds.Add(cmd);
 			}
 			// Both buttons stay disabled until the timer reaches its final step, so a new get or
 			// set cannot restart the list mid-run.
