@@ -552,8 +552,7 @@ namespace SunnyUI_ObtaRo.control
 				return;
 			}
 			// On models other than X_GS10G the trackbar holds tenths, e.g. 25 -> 2.5.
-			double doubleValue = trackBar_RACC.Value;
-			IntUpDown_RACC.Value = doubleValue / 10.0;
+			IntUpDown_RACC.Value = trackBar_RACC.Value / 10.0;
 		}
 
 		private void IntUpDown_RACC_ValueChanged(object sender, double value)
@@ -563,9 +562,8 @@ namespace SunnyUI_ObtaRo.control
 				trackBar_RACC.Value = (int)IntUpDown_RACC.Value;
 				return;
 			}
-			double upDownValue = IntUpDown_RACC.Value;
 			// The cast truncates, e.g. 2.57 -> 25.7 -> 25.
-			trackBar_RACC.Value = (int)(upDownValue * 10.0);
+			trackBar_RACC.Value = (int)(IntUpDown_RACC.Value * 10.0);
 		}
 
 		private void trackBar_RDEC_ValueChanged(object sender, EventArgs e)
@@ -575,8 +573,7 @@ namespace SunnyUI_ObtaRo.control
 				IntUpDown_RDEC.Value = trackBar_RDEC.Value;
 				return;
 			}
-			double doubleValue = trackBar_RDEC.Value;
-			IntUpDown_RDEC.Value = doubleValue / 10.0;
+			IntUpDown_RDEC.Value = trackBar_RDEC.Value / 10.0;
 		}
 
 		private void IntUpDown_RDEC_ValueChanged(object sender, double value)
@@ -586,8 +583,7 @@ namespace SunnyUI_ObtaRo.control
 				trackBar_RDEC.Value = (int)IntUpDown_RDEC.Value;
 				return;
 			}
-			double upDownValue = IntUpDown_RDEC.Value;
-			trackBar_RDEC.Value = (int)(upDownValue * 10.0);
+			trackBar_RDEC.Value = (int)(IntUpDown_RDEC.Value * 10.0);
 		}
 
 		private void SW_COLLISION_ValueChanged(object sender, bool value)
@@ -626,14 +622,12 @@ namespace SunnyUI_ObtaRo.control
 		{
 			// The trackbar is in tenths, e.g. 35 -> 3.5. The reverse handler truncates when
 			// converting back.
-			double doubleValue = trackBar_COLLISION.Value;
-			DbUpDown_COLLISION.Value = doubleValue / 10.0;
+			DbUpDown_COLLISION.Value = trackBar_COLLISION.Value / 10.0;
 		}
 
 		private void DbUpDown_COLLISION_ValueChanged(object sender, double value)
 		{
-			double upDownValue = DbUpDown_COLLISION.Value;
-			trackBar_COLLISION.Value = (int)(upDownValue * 10.0);
+			trackBar_COLLISION.Value = (int)(DbUpDown_COLLISION.Value * 10.0);
 		}
 
 		private void trackBar_ROLLOVER_ValueChanged(object sender, EventArgs e)
