@@ -216,7 +216,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 {
                     // Offset 10 is the length of "Sensorset:".
                     str_DevSensorset = temp.Substring(index_Sensorset + 10);
-                    int num = str_DevSensorset.Split(',').Length;
+                    int sensorsetCount = str_DevSensorset.Split(',').Length;
                 }
                 // Defense time
                 int index_DenfenseTime= temp.IndexOf("Defense time:");
@@ -369,10 +369,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             {
                 // The value after the key selects the send-mode item. Example: "gpson_sta_send:2#"
                 // gives index 2. An index past the list falls back to item 0.
-                int num=int.Parse(msg.Substring(msg.IndexOf(str_SendGPSKey) + str_SendGPSKey.Length).TrimEnd('\n').TrimEnd('\r').TrimEnd('#').TrimEnd(';'));
-                if(num < PublicValue.fp_dataacq.comBox_GS900SendMode.Items.Count)
+                int sendMode=int.Parse(msg.Substring(msg.IndexOf(str_SendGPSKey) + str_SendGPSKey.Length).TrimEnd('\n').TrimEnd('\r').TrimEnd('#').TrimEnd(';'));
+                if(sendMode < PublicValue.fp_dataacq.comBox_GS900SendMode.Items.Count)
                 {
-                    PublicValue.fp_dataacq.comBox_GS900SendMode.SelectedIndex = num;
+                    PublicValue.fp_dataacq.comBox_GS900SendMode.SelectedIndex = sendMode;
                 }
                 else
                 {
@@ -390,12 +390,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
         {
             try
             {
-                int num = int.Parse(msg.Substring(msg.IndexOf(str_DormancyTimeKey) + str_DormancyTimeKey.Length).TrimEnd('\n').TrimEnd('\r').TrimEnd('#').TrimEnd(';'));
+                int dormancyTime = int.Parse(msg.Substring(msg.IndexOf(str_DormancyTimeKey) + str_DormancyTimeKey.Length).TrimEnd('\n').TrimEnd('\r').TrimEnd('#').TrimEnd(';'));
                 // The value is applied only inside the control's range. Out-of-range values leave
                 // the control unchanged instead of throwing.
-                if(num <= PublicValue.fp_dataacq.Int_GS900SendTime.Maximum && num >= PublicValue.fp_dataacq.Int_GS900SendTime.Minimum)
+                if(dormancyTime <= PublicValue.fp_dataacq.Int_GS900SendTime.Maximum && dormancyTime >= PublicValue.fp_dataacq.Int_GS900SendTime.Minimum)
                 {
-                    PublicValue.fp_dataacq.Int_GS900SendTime.Value = num;
+                    PublicValue.fp_dataacq.Int_GS900SendTime.Value = dormancyTime;
                 }
             }
             catch
@@ -551,26 +551,26 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_SENSOR.Active = false;
                     }
-                    int num = 0;
+                    int reportIndex = 0;
                     if (numSet[1] == "GPRS")
                     {
-                        num = 0;
+                        reportIndex = 0;
                     }
                     else if (numSet[1] == "SMS+GPRS")
                     {
-                        num = 1;
+                        reportIndex = 1;
                     }
                     else if (numSet[1] == "GPRS+SMS+CALL")
                     {
-                        num = 2;
+                        reportIndex = 2;
                     }
                     else if (numSet[1] == "CALL+GPRS")
                     {
-                        num = 3;
+                        reportIndex = 3;
                     }
-                    if (num < PublicValue.fp_alarm.comBox_SensorReport.Items.Count)
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SensorReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SensorReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_SensorReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg.IndexOf("OFF") != -1)
@@ -686,20 +686,20 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_PowerAlarm.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_PowerReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_PowerReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_PowerReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_PowerReport.SelectedIndex = reportIndex;
                     }
-                    int num1 = int.Parse(numSet[2]);
-                    if (num1 <= PublicValue.fp_alarm.trackBar_PowerAlarm.Maximum && num1 >= PublicValue.fp_alarm.trackBar_PowerAlarm.Minimum)
+                    int threshold = int.Parse(numSet[2]);
+                    if (threshold <= PublicValue.fp_alarm.trackBar_PowerAlarm.Maximum && threshold >= PublicValue.fp_alarm.trackBar_PowerAlarm.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_PowerAlarm.Value = num1;
+                        PublicValue.fp_alarm.trackBar_PowerAlarm.Value = threshold;
                     }
-                    int num2 = int.Parse(numSet[3]);
-                    if (num2 <= PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Maximum && num2 >= PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Minimum)
+                    int limitTime = int.Parse(numSet[3]);
+                    if (limitTime <= PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Maximum && limitTime >= PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Value = num2;
+                        PublicValue.fp_alarm.trackBar_PowerAlarmLimitTime.Value = limitTime;
                     }
                 }
                 else if (msg == "OFF")
@@ -733,26 +733,26 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_BattAlarm.Active = false;
                     }
-                    int num = 0;
+                    int reportIndex = 0;
                     if (numSet[1] == "GPRS")
                     {
-                        num = 0;
+                        reportIndex = 0;
                     }
                     else if (numSet[1] == "SMS+GPRS")
                     {
-                        num = 1;
+                        reportIndex = 1;
                     }
                     else if (numSet[1] == "GPRS+SMS+CALL")
                     {
-                        num = 2;
+                        reportIndex = 2;
                     }
                     else if (numSet[1] == "CALL+GPRS")
                     {
-                        num = 3;
+                        reportIndex = 3;
                     }
-                    if (num <= PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
+                    if (reportIndex <= PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -786,15 +786,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_MoveAlarm.Active = false;
                     }
-                    int num1 = int.Parse(numSet[1]);
-                    if (num1 <= PublicValue.fp_alarm.trackBar_Move.Maximum && num1 >= PublicValue.fp_alarm.trackBar_Move.Minimum)
+                    int moveLevel = int.Parse(numSet[1]);
+                    if (moveLevel <= PublicValue.fp_alarm.trackBar_Move.Maximum && moveLevel >= PublicValue.fp_alarm.trackBar_Move.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_Move.Value = num1;
+                        PublicValue.fp_alarm.trackBar_Move.Value = moveLevel;
                     }
-                    int num2 = int.Parse(numSet[2]);
-                    if (num2 < PublicValue.fp_alarm.comBox_Move.Items.Count)
+                    int reportIndex = int.Parse(numSet[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_Move.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = num2;
+                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -827,20 +827,20 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_Speed.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && num >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
+                    int speedTime = int.Parse(numSet[1]);
+                    if (speedTime <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && speedTime >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = num;
+                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = speedTime;
                     }
-                    int num1 = int.Parse(numSet[2]);
-                    if (num1 <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && num1 >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
+                    int speedLimit = int.Parse(numSet[2]);
+                    if (speedLimit <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && speedLimit >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = num1;
+                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = speedLimit;
                     }
-                    int num2 = int.Parse(numSet[3]);
-                    if (num2 < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[3]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = num2;
+                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -872,10 +872,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_Light.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_LightReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_LightReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_LightReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_LightReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -907,28 +907,28 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_SOSAlarm.Active = false;
                     }
-                    int num = 0;
+                    int reportIndex = 0;
                     // The report digit is found by substring test in the order 0,1,2,3. The first
                     // digit found wins, so "10" selects 0.
                     if (numSet[1].IndexOf("0") != -1)
                     {
-                        num = 0;
+                        reportIndex = 0;
                     }
                     else if (numSet[1].IndexOf("1") != -1)
                     {
-                        num = 1;
+                        reportIndex = 1;
                     }
                     else if (numSet[1].IndexOf("2") != -1)
                     {
-                        num = 2;
+                        reportIndex = 2;
                     }
                     else if (numSet[1].IndexOf("3") != -1)
                     {
-                        num = 3;
+                        reportIndex = 3;
                     }
-                    if (num < PublicValue.fp_alarm.comBox_SOSReport.Items.Count)
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SOSReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SOSReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_SOSReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -960,10 +960,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_ACCAlarm.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_ACCReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_ACCReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_ACCReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_ACCReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -995,10 +995,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_ACCOFFAlarm.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_ACCOFFReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_ACCOFFReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_ACCOFFReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_ACCOFFReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -1036,25 +1036,25 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         PublicValue.fp_alarm.SW_RapidACC.Active = false;
                         PublicValue.fp_alarm.SW_RapidDEC.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = reportIndex;
                     }
-                    int num1 = int.Parse(numSet[2]);
-                    if (num1 <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && num1 >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
+                    int accelThreshold = int.Parse(numSet[2]);
+                    if (accelThreshold <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && accelThreshold >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RACC.Value = num1;
+                        PublicValue.fp_alarm.IntUpDown_RACC.Value = accelThreshold;
                     }
-                    int num2 = int.Parse(numSet[3]);
-                    if (num2 <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && num2 >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
+                    int decelThreshold = int.Parse(numSet[3]);
+                    if (decelThreshold <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && decelThreshold >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = num2;
+                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = decelThreshold;
                     }
-                    int num3 = int.Parse(numSet[4]);
-                    if (num3 <= PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Maximum && num3 >= PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Minimum)
+                    int alarmTime = int.Parse(numSet[4]);
+                    if (alarmTime <= PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Maximum && alarmTime >= PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Value = num3;
+                        PublicValue.fp_alarm.IntUpDown_SpeedChgAlarmTime.Value = alarmTime;
                     }
                 }
                 else if (msg == "OFF")
@@ -1089,15 +1089,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     }
                     // The deceleration threshold is parsed as double, so decimal values such as
                     // "1.00" are accepted.
-                    double num = double.Parse(numSet[1], System.Globalization.CultureInfo.InvariantCulture);
-                    if (num <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && num >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
+                    double decelThreshold = double.Parse(numSet[1], System.Globalization.CultureInfo.InvariantCulture);
+                    if (decelThreshold <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && decelThreshold >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = num;
+                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = decelThreshold;
                     }
-                    int num1 = int.Parse(numSet[2]);
-                    if (num1 < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = num1;
+                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -1132,25 +1132,25 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_RapidTurns.Active = false;
                     }
-                    int num = int.Parse(numSet[1]);
-                    if (num < PublicValue.fp_alarm.comBox_RapidTurnsReport.Items.Count)
+                    int reportIndex = int.Parse(numSet[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidTurnsReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidTurnsReport.SelectedIndex = num;
+                        PublicValue.fp_alarm.comBox_RapidTurnsReport.SelectedIndex = reportIndex;
                     }
-                    int num1 = int.Parse(numSet[2]);
-                    if (num1 <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && num1 >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
+                    int turnAngle = int.Parse(numSet[2]);
+                    if (turnAngle <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && turnAngle >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = num1;
+                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = turnAngle;
                     }
-                    int num2 = int.Parse(numSet[3]);
-                    if (num2 <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && num2 >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
+                    int turnSpeed = int.Parse(numSet[3]);
+                    if (turnSpeed <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && turnSpeed >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = num2;
+                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = turnSpeed;
                     }
-                    int num3 = int.Parse(numSet[4]);
-                    if (num3 <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && num3 >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
+                    int turnTime = int.Parse(numSet[4]);
+                    if (turnTime <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && turnTime >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TTime.Value = num3;
+                        PublicValue.fp_alarm.IntUpDown_TTime.Value = turnTime;
                     }
                 }
                 else if (msg == "OFF")
