@@ -96,10 +96,10 @@ namespace SunnyUI_ObtaRo.control
 				// off. That is why the two report combos are kept equal for this model.
 				cmd = (SW_RapidACC.Active ? "SPEEDCHGALM,1," : "SPEEDCHGALM,0,");
 				cmd = cmd + comBox_RapidACCReport.SelectedIndex + ",";
-				cmd = cmd + trackBar_RACC.Value + ",";
-				cmd = cmd + trackBar_RDEC.Value + ",";
 				// The trackbars are used directly here because on X_GS10G they map 1:1 to the
 				// up-down values.
+				cmd = cmd + trackBar_RACC.Value + ",";
+				cmd = cmd + trackBar_RDEC.Value + ",";
 				cmd = cmd + IntUpDown_SpeedChgAlarmTime.Value + "#\r\n";
 				strAlarmSetCmds.Add(cmd);
 				cmd = (SW_RapidTurns.Active ? "RASHTURNALM,1," : "RASHTURNALM,0,");
@@ -207,8 +207,7 @@ namespace SunnyUI_ObtaRo.control
 					btn_AlarmGet.Enabled = true;
 					btn_AlarmSet.Enabled = true;
 					timer_SendCmd.Enabled = false;
-					// The bar is forced to full even when the run stopped early after a failed
-					// send.
+					// The bar is forced to full even when the run stopped early after a failed send.
 					uiProcessBar_Alarm.Value = uiProcessBar_Alarm.Maximum;
 					break;
 				}
@@ -239,7 +238,7 @@ namespace SunnyUI_ObtaRo.control
 			}
 			case 1:
 				delay++;
-				// After a write, the next command goes out on the 11th tick of waiting.
+				// After a write, the wait is 11 ticks, so the next command goes out on the 12th tick.
 				if (delay > 10)
 				{
 					AlarmSetStep = 0;
