@@ -91,22 +91,18 @@ namespace SunnyUI_ObtaRo
             }
             if (tmpTtring[0] == "R")
             {
-                string t;
-                string t1;
-                string t2;
-                string TmpTtring1 = tmpTtring[1];
+                string rtcValue = tmpTtring[1];
                 // The value must begin with three two-digit hex bytes for hours, minutes and
                 // seconds. "0C1E05" becomes 12:30:05. A value shorter than 6 characters makes
                 // Substring throw; a non-hex pair makes int.Parse throw.
-                t = TmpTtring1.Substring(0, 2);
-                t1 = TmpTtring1.Substring(2, 2);
-                t2 = TmpTtring1.Substring(4, 2);
-                int iStrTime, iStrTime1, iStrTime2;
-                iStrTime = int.Parse(t, System.Globalization.NumberStyles.HexNumber);
-                iStrTime1 = int.Parse(t1, System.Globalization.NumberStyles.HexNumber);
-                iStrTime2 = int.Parse(t2, System.Globalization.NumberStyles.HexNumber);
+                string hourHex = rtcValue.Substring(0, 2);
+                string minuteHex = rtcValue.Substring(2, 2);
+                string secondHex = rtcValue.Substring(4, 2);
+                int hours = int.Parse(hourHex, System.Globalization.NumberStyles.HexNumber);
+                int minutes = int.Parse(minuteHex, System.Globalization.NumberStyles.HexNumber);
+                int seconds = int.Parse(secondHex, System.Globalization.NumberStyles.HexNumber);
 
-                textBox_Info.Text += "RTC: " + iStrTime.ToString("D2") + ":" + iStrTime1.ToString("D2") + ":" + iStrTime2.ToString("D2") + "\r\n";
+                textBox_Info.Text += "RTC: " + hours.ToString("D2") + ":" + minutes.ToString("D2") + ":" + seconds.ToString("D2") + "\r\n";
             }
             if (tmpTtring[0] == "B")
             {
@@ -234,25 +230,25 @@ namespace SunnyUI_ObtaRo
                 string[] temp = tmpTtring[1].Split(',');
                 // Convert.ToInt32 throws on an empty or non-numeric first part, and that aborts
                 // the whole parse.
-                int iStrTime = Convert.ToInt32(temp[0]);
+                int wakeSource = Convert.ToInt32(temp[0]);
                 if (temp.Length > 2)
                 {
-                    ushort uStat3 = Convert.ToUInt16(temp[1]);
+                    ushort disabledMask = Convert.ToUInt16(temp[1]);
                     // These texts are English in both languages. Because strDisable and strReset
                     // are assigned rather than appended, a later 3F record replaces an earlier
                     // one.
                     strDisable = "Location work mode:";
-                    if ((uStat3 & 0x01) != 0)
+                    if ((disabledMask & 0x01) != 0)
                         strDisable += "GPS Close,";
                     else
                         strDisable += "GPS Open,";
 
-                    if ((uStat3 & 0x02) != 0)
+                    if ((disabledMask & 0x02) != 0)
                         strDisable += "LBS Close,";
                     else
                         strDisable += "LBS Open,";
 
-                    if ((uStat3 & 0x04) != 0)
+                    if ((disabledMask & 0x04) != 0)
                         strDisable += "WiFi Close,";
                     else
                         strDisable += "WiFi Open,";
@@ -265,30 +261,30 @@ namespace SunnyUI_ObtaRo
                 if (PublicValue.Language == 1)
                 {
 
-                    if (iStrTime == 0)
+                    if (wakeSource == 0)
                         textBox_Info.Text += "Wake up mode:manually" + "\r\n";
-                    else if (iStrTime == 1)
+                    else if (wakeSource == 1)
                         textBox_Info.Text += "Wake up mode:alarm" + "\r\n";
-                    else if (iStrTime == 2)
+                    else if (wakeSource == 2)
                         textBox_Info.Text += "Wake up mode:Light awakening" + "\r\n";
-                    else if (iStrTime == 3)
+                    else if (wakeSource == 3)
                         textBox_Info.Text += "Wake up mode:OTA" + "\r\n";
-                    else if (iStrTime == 4)
+                    else if (wakeSource == 4)
                         textBox_Info.Text += "Wake up mode:Car chase mode" + "\r\n";
                     else
                         textBox_Info.Text += "Wake up mode:Unknown" + "\r\n";
                 }
                 else
                 {
-                    if (iStrTime == 0)
+                    if (wakeSource == 0)
                         textBox_Info.Text += "唤醒方式:手动唤醒" + "\r\n";
-                    else if (iStrTime == 1)
+                    else if (wakeSource == 1)
                         textBox_Info.Text += "唤醒方式:闹钟唤醒" + "\r\n";
-                    else if (iStrTime == 2)
+                    else if (wakeSource == 2)
                         textBox_Info.Text += "唤醒方式:光感唤醒" + "\r\n";
-                    else if (iStrTime == 3)
+                    else if (wakeSource == 3)
                         textBox_Info.Text += "唤醒方式:OTA" + "\r\n";
-                    else if (iStrTime == 4)
+                    else if (wakeSource == 4)
                         textBox_Info.Text += "唤醒方式:追车模式" + "\r\n";
                     else
                         textBox_Info.Text += "唤醒方式:未知" + "\r\n";
@@ -315,20 +311,20 @@ namespace SunnyUI_ObtaRo
             {
                 string[] temp = tmpTtring[1].Split(',');
 
-                int iStrTime = Convert.ToInt32(temp[0]);
+                int gpsStatus = Convert.ToInt32(temp[0]);
                 // The priority is read only when there are three or more parts, and it goes into
                 // strWorkPriority, shown after the parse. Code 1 means WiFi first, code 2 means
                 // WiFi before GPS, and any other value falls back to GPS first.
                 if (temp.Length > 2)
                 {
-                    int uStat3 = Convert.ToInt32(temp[1]);
+                    int priority = Convert.ToInt32(temp[1]);
                     if (PublicValue.Language == 1)
                         strWorkPriority = "Location Priority:";
                     else
                         strWorkPriority = "定位优先级:";
-                    if (uStat3 == 1)
+                    if (priority == 1)
                         strWorkPriority += "WiFi＞LBS＞GPS\r\n";
-                    else if (uStat3 == 2)
+                    else if (priority == 2)
                         strWorkPriority += "WiFi＞GPS＞LBS\r\n";
                     else
                         strWorkPriority += "GPS＞WiFi＞LBS\r\n";
@@ -338,14 +334,14 @@ namespace SunnyUI_ObtaRo
                 {
                     // Only "1" counts as success; every other value, including unexpected ones, is
                     // reported as a failure.
-                    if (iStrTime == 1)
+                    if (gpsStatus == 1)
                         textBox_Info.Text += "GPS Status:GPS Location success" + "\r\n";
                     else
                         textBox_Info.Text += "GPS Status:GPS Location fail" + "\r\n";
                 }
                 else
                 {
-                    if (iStrTime == 1)
+                    if (gpsStatus == 1)
                         textBox_Info.Text += "定位状态:GPS定位成功" + "\r\n";
                     else
                         textBox_Info.Text += "定位状态:GPS定位失败" + "\r\n";
@@ -375,14 +371,14 @@ namespace SunnyUI_ObtaRo
                 // 730 becomes 07:30 and 1405 becomes 14:05. Any other part count writes nothing.
                 if (temp.Length == 2)
                 {
-                    int TimeArouse = Convert.ToInt32(temp[0]);
-                    int NextTimeArouse1 = Convert.ToInt32(temp[1]);
-                    int NextTimeArouse2 = NextTimeArouse1 / 100;
-                    int NextTimeArouse3 = NextTimeArouse1 % 100;
+                    int wakeDay = Convert.ToInt32(temp[0]);
+                    int wakeTime = Convert.ToInt32(temp[1]);
+                    int wakeHour = wakeTime / 100;
+                    int wakeMinute = wakeTime % 100;
                     if (PublicValue.Language == 1)
-                        textBox_Info.Text += "Next Wake time: week-" + TimeArouse + "," + NextTimeArouse2.ToString("D2") + ":" + NextTimeArouse3.ToString("D2") + "\r\n";
+                        textBox_Info.Text += "Next Wake time: week-" + wakeDay + "," + wakeHour.ToString("D2") + ":" + wakeMinute.ToString("D2") + "\r\n";
                     else
-                        textBox_Info.Text += "下次唤醒时间: 星期" + TimeArouse + "," + NextTimeArouse2.ToString("D2") + ":" + NextTimeArouse3.ToString("D2") + "\r\n";
+                        textBox_Info.Text += "下次唤醒时间: 星期" + wakeDay + "," + wakeHour.ToString("D2") + ":" + wakeMinute.ToString("D2") + "\r\n";
                 }
             }
             if (tmpTtring[0] == "3L")
@@ -479,7 +475,7 @@ namespace SunnyUI_ObtaRo
                 // The first part is the FIFO byte count and is always printed last. Two parts add
                 // a plain mode line; five parts add the GPS reliability pair and a coordinate
                 // pair. Other counts print only the byte count.
-                int iStrTime = Convert.ToInt32(temp[0]);
+                int fifoLength = Convert.ToInt32(temp[0]);
                 if (temp.Length == 2)
                 {
                     if (PublicValue.Language == 1)
@@ -495,9 +491,9 @@ namespace SunnyUI_ObtaRo
                         textBox_Info.Text += "定位模式:GPS,可信度:" + temp[1] + "," + temp[2] + ",GPS:" + temp[3] + "," + temp[4] + ",\r\n";
                 }
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "FiFo Length:" + iStrTime.ToString() + "\r\n";
+                    textBox_Info.Text += "FiFo Length:" + fifoLength.ToString() + "\r\n";
                 else
-                    textBox_Info.Text += "缓存字节数:" + iStrTime.ToString() + "\r\n";
+                    textBox_Info.Text += "缓存字节数:" + fifoLength.ToString() + "\r\n";
             }
             if (tmpTtring[0] == "3W")
             {
@@ -542,13 +538,12 @@ namespace SunnyUI_ObtaRo
         /// </summary>
         private void btn_Change_Click(object sender, EventArgs e)
         {
-            string[] tmpStrSplit;
-            string strData1 = textBox_LogMsg.Text;
+            string logText = textBox_LogMsg.Text;
             
 
-            tmpStrSplit = strData1.Split('*');
+            string[] records = logText.Split('*');
 
-            if (tmpStrSplit.Length < 24)
+            if (records.Length < 24)
                 return;
             // These four buffers are fields that each record appends to or overwrites. Without
             // this reset a second parse would repeat the previous work-mode text.
@@ -563,9 +558,9 @@ namespace SunnyUI_ObtaRo
             // textBox_Info, but the deferred blocks are then never added.
             try
             {
-                for (int i = 0; i < tmpStrSplit.Length; i++)
+                for (int i = 0; i < records.Length; i++)
                 {
-                    Deal_LogMsg(tmpStrSplit[i]);
+                    Deal_LogMsg(records[i]);
                 }
                 // The work-mode block, the location priority, the location switches and the reset
                 // reason are held back during the loop and appended here, so they always come after
