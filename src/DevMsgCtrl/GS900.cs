@@ -32,10 +32,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 index = substr.IndexOf("GPS:");
                 if (index != -1)//如果找到关键字符
                 {
-                    int index1;
+                    int accIndex;
                     //处理ACC和GPS的信息
-                    index1 = substr.IndexOf("ACC:");
-                    if (index1 == -1)
+                    accIndex = substr.IndexOf("ACC:");
+                    if (accIndex == -1)
                     {
                         // With no "ACC:" in the same field, the GPS text runs from after "GPS:" to
                         // the end of the field.
@@ -46,8 +46,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         // With "ACC:" in the same field, the GPS text runs from after "GPS:" to
                         // just before "ACC:". For example, "GPS:OK ACC:ON" gives GPS "OK " and
                         // ACC "ON".
-                        PublicValue.fp_system.textBox_GPSSta.Text = substr.Substring(index + 4, index1 - index - 4);
-                        PublicValue.fp_system.textBox_ACC.Text = substr.Substring(index1 + 4);
+                        PublicValue.fp_system.textBox_GPSSta.Text = substr.Substring(index + 4, accIndex - index - 4);
+                        PublicValue.fp_system.textBox_ACC.Text = substr.Substring(accIndex + 4);
                     }
                     continue;
                 }
@@ -657,15 +657,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_MoveAlarm.Active = false;
                     }
-                    int index = int.Parse(strT[1]);//
-                    if (index <= PublicValue.fp_alarm.trackBar_Move.Maximum && index >= PublicValue.fp_alarm.trackBar_Move.Minimum)
+                    int moveLevel = int.Parse(strT[1]);
+                    if (moveLevel <= PublicValue.fp_alarm.trackBar_Move.Maximum && moveLevel >= PublicValue.fp_alarm.trackBar_Move.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_Move.Value = index;
+                        PublicValue.fp_alarm.trackBar_Move.Value = moveLevel;
                     }
-                    int index1 = int.Parse(strT[2]);//
-                    if (index1 < PublicValue.fp_alarm.comBox_Move.Items.Count)
+                    int reportIndex = int.Parse(strT[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_Move.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = index1;
+                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -700,20 +700,20 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_Speed.Active = false;
                     }
-                    int index = int.Parse(strT[1]);//
-                    if (index <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && index >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
+                    int speedTime = int.Parse(strT[1]);
+                    if (speedTime <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && speedTime >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = index;
+                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = speedTime;
                     }
-                    int index1 = int.Parse(strT[2]);//
-                    if (index1 <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && index1 >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
+                    int speedLimit = int.Parse(strT[2]);
+                    if (speedLimit <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && speedLimit >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = index1;
+                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = speedLimit;
                     }
-                    int index2 = int.Parse(strT[3]);//
-                    if (index2 < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
+                    int reportIndex = int.Parse(strT[3]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = index2;
+                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -893,15 +893,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     }
                     // The threshold is parsed with the invariant culture, as the device always
                     // sends '.' as its decimal separator.
-                    double index = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);//
-                    if (index <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && index >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
+                    double accelThreshold = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);
+                    if (accelThreshold <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && accelThreshold >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RACC.Value = index;
+                        PublicValue.fp_alarm.IntUpDown_RACC.Value = accelThreshold;
                     }
-                    int index1 = int.Parse(strT[2]);//
-                    if (index1 < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
+                    int reportIndex = int.Parse(strT[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = index1;
+                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -934,15 +934,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_RapidDEC.Active = false;
                     }
-                    double index = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);
-                    if (index <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && index >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
+                    double decelThreshold = double.Parse(strT[1], System.Globalization.CultureInfo.InvariantCulture);
+                    if (decelThreshold <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && decelThreshold >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = index;
+                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = decelThreshold;
                     }
-                    int index1 = int.Parse(strT[2]);
-                    if (index1 < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
+                    int reportIndex = int.Parse(strT[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = index1;
+                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = reportIndex;
                     }
                 }
                 else if (msg == "OFF")
@@ -983,20 +983,20 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.comBox_RapidTurnsReport.SelectedIndex = index;
                     }
-                    int index1 = int.Parse(strT[2]);
-                    if (index1 <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && index1 >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
+                    int turnAngle = int.Parse(strT[2]);
+                    if (turnAngle <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && turnAngle >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = index1;
+                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = turnAngle;
                     }
-                    int index2 = int.Parse(strT[3]);
-                    if (index2 <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && index2 >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
+                    int turnSpeed = int.Parse(strT[3]);
+                    if (turnSpeed <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && turnSpeed >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = index2;
+                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = turnSpeed;
                     }
-                    int index3 = int.Parse(strT[4]);
-                    if (index3 <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && index3 >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
+                    int turnTime = int.Parse(strT[4]);
+                    if (turnTime <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && turnTime >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TTime.Value = index3;
+                        PublicValue.fp_alarm.IntUpDown_TTime.Value = turnTime;
                     }
                 }
                 else if (msg == "OFF")
@@ -1162,12 +1162,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 strT = strT.TrimEnd(';');
                 try
                 {
-                    int T = int.Parse(strT);
+                    int sendMode = int.Parse(strT);
                     // A mode number outside the combo box list falls back to entry 0 instead of
                     // leaving the previous choice.
-                    if (T < PublicValue.fp_dataacq.comBox_GS900SendMode.Items.Count)
+                    if (sendMode < PublicValue.fp_dataacq.comBox_GS900SendMode.Items.Count)
                     {
-                        PublicValue.fp_dataacq.comBox_GS900SendMode.SelectedIndex = T;
+                        PublicValue.fp_dataacq.comBox_GS900SendMode.SelectedIndex = sendMode;
                     }
                     else
                     {
@@ -1185,12 +1185,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 strT = strT.TrimEnd(';');
                 try
                 {
-                    int T = int.Parse(strT);
+                    int dormancyTime = int.Parse(strT);
 
                     // Out-of-range values are ignored, so the control keeps its previous value.
-                    if (T <= PublicValue.fp_dataacq.Int_GS900SendTime.Maximum && T >= PublicValue.fp_dataacq.Int_GS900SendTime.Minimum)
+                    if (dormancyTime <= PublicValue.fp_dataacq.Int_GS900SendTime.Maximum && dormancyTime >= PublicValue.fp_dataacq.Int_GS900SendTime.Minimum)
                     {
-                        PublicValue.fp_dataacq.Int_GS900SendTime.Value = T;
+                        PublicValue.fp_dataacq.Int_GS900SendTime.Value = dormancyTime;
                     }
                 }
                 catch { }
@@ -1238,8 +1238,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 // was, and the rest of the reply is still read.
                 try
                 {
-                    int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06IEXVOL=") + 18).TrimEnd('#'));
-                    if (T == 0)
+                    int volUpdate = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06IEXVOL=") + 18).TrimEnd('#'));
+                    if (volUpdate == 0)
                     {
                         PublicValue.fp_dataacq.sw_GS900_VolUpdate.Active = false;
                     }
@@ -1255,8 +1255,8 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
             {
                 try
                 {
-                    int T = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06ICCID=") + 17).TrimEnd('#'));
-                    if (T == 0)
+                    int iccidUpdate = int.Parse(strInfo.Substring(strInfo.IndexOf("READOK:GT06ICCID=") + 17).TrimEnd('#'));
+                    if (iccidUpdate == 0)
                     {
                         PublicValue.fp_dataacq.sw_GS900_ICCIDUpdate.Active = false;
                     }
