@@ -137,8 +137,8 @@ namespace SunnyUI_ObtaRo.control
                 GS900Sensor_Contrl(false);
                 Light_Contrl(true);
                 ACCOFF_Contrl(false);
-                // Non-GS900 models allow wider ranges (TTime 1..600, TSpeed 1..240, TAngle
-                // 1..180). Values already inside the range are kept.
+                // Non-GS900 models allow wider ranges (TTime 1..600, TSpeed 1..240,
+                // TAngle 1..180). Values already inside the range are kept.
                 IntUpDown_TTime.Minimum = 1;
                 IntUpDown_TTime.Maximum = 600;
                 if (IntUpDown_TTime.Value > IntUpDown_TTime.Maximum || IntUpDown_TTime.Value < IntUpDown_TTime.Minimum)
@@ -222,13 +222,13 @@ namespace SunnyUI_ObtaRo.control
                 // Items.Clear drops the selection, so the index is saved and restored to keep the
                 // user's choice across a language switch. If nothing was selected, -1 is restored
                 // and the constructor picks item 0 afterwards.
-                var tmp = comBox_SensorMode.SelectedIndex;
+                var selectedMode = comBox_SensorMode.SelectedIndex;
                 comBox_SensorMode.Items.Clear();
                 // Item order must match in both languages, because the selected index carries over
                 // between them.
                 comBox_SensorMode.Items.Add("Continuous vibration is reported only once, and the next time can be triggered after sleeping");
                 comBox_SensorMode.Items.Add("Continuous vibration continuous alarm");
-                comBox_SensorMode.SelectedIndex = tmp;
+                comBox_SensorMode.SelectedIndex = selectedMode;
                 lab_GS900SensorTime.Text = "Detect the time range(S)";
                 lab_GS900SensorGpsCtrlCount.Text = "GPS triggers";
                 lab_GS900SensorAlarmCount.Text = "Alarm triggers";
@@ -372,11 +372,11 @@ namespace SunnyUI_ObtaRo.control
                 lab_SensorMode.Text = "模式";
                 lab_ReportMode.Text = "上报方式";
                 lab_SensorValue.Text = "震动灵敏度";
-                var tmp = comBox_SensorMode.SelectedIndex;
+                var selectedMode = comBox_SensorMode.SelectedIndex;
                 comBox_SensorMode.Items.Clear();
                 comBox_SensorMode.Items.Add("连续震动只报一次，休眠后才能触发下次");
                 comBox_SensorMode.Items.Add("连续震动连续报警");
-                comBox_SensorMode.SelectedIndex = tmp;
+                comBox_SensorMode.SelectedIndex = selectedMode;
                 lab_GS900SensorTime.Text = "检测时间范围(秒)";
                 lab_GS900SensorGpsCtrlCount.Text = "GPS触发次数";
                 lab_GS900SensorAlarmCount.Text = "报警触发次数";
