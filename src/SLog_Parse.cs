@@ -56,42 +56,41 @@ namespace SunnyUI_ObtaRo
         void Deal_LogMsg(string strDataLine)
         {
 
-            string[] tmpTtring;
             // Only the first ':' separates the key from the value, so a value that itself contains
             // ':' (a URL, a host with its port) is kept whole. A piece with no ':' (empty text,
             // stray newline) yields one element and is skipped.
-            tmpTtring = strDataLine.Split(new char[] { ':' }, 2);
-            if (tmpTtring.Length <= 1)
+            string[] keyValue = strDataLine.Split(new char[] { ':' }, 2);
+            if (keyValue.Length <= 1)
                 return;
 
-            if (tmpTtring[0] == "S")
+            if (keyValue[0] == "S")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Device IMEI:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Device IMEI:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "本机号:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "本机号:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "U")
+            if (keyValue[0] == "U")
             {
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
                 if (PublicValue.Language == 1)
                     textBox_Info.Text += "Server address:";
                 else
                     textBox_Info.Text += "服务器地址:";
-                if (temp.Length > 1)
+                if (parts.Length > 1)
                 {
                     // Only the first two comma parts are joined as host:port, and any later parts
                     // are dropped. A value with no comma is shown whole.
-                    textBox_Info.Text += temp[0] + ":" + temp[1] + "\r\n";
+                    textBox_Info.Text += parts[0] + ":" + parts[1] + "\r\n";
                 }
                 else
                 {
-                    textBox_Info.Text += tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += keyValue[1] + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "R")
+            if (keyValue[0] == "R")
             {
-                string rtcValue = tmpTtring[1];
+                string rtcValue = keyValue[1];
                 // The value must begin with three two-digit hex bytes for hours, minutes and
                 // seconds. "0C1E05" becomes 12:30:05. A value shorter than 6 characters makes
                 // Substring throw; a non-hex pair makes int.Parse throw.
@@ -104,13 +103,13 @@ namespace SunnyUI_ObtaRo
 
                 textBox_Info.Text += "RTC: " + hours.ToString("D2") + ":" + minutes.ToString("D2") + ":" + seconds.ToString("D2") + "\r\n";
             }
-            if (tmpTtring[0] == "B")
+            if (keyValue[0] == "B")
             {
                 // B starts a new work-mode block with a separator. Its matching closing separator
                 // is written by the 3C record, so the block reads correctly only when B comes
                 // before 3C in the log. Only 1, 3 and 4 have names; anything else shows as
                 // unknown.
-                WorkMode = Convert.ToInt32(tmpTtring[1]);
+                WorkMode = Convert.ToInt32(keyValue[1]);
                 strWorkMode += "-------------------\r\n";
                 if (PublicValue.Language == 1)
                     strWorkMode += "POST Mode:";
@@ -145,95 +144,95 @@ namespace SunnyUI_ObtaRo
                         strWorkMode += "未知" + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "C")
+            if (keyValue[0] == "C")
             {
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
 
-                // temp[1] is read without a length check, so a C value with no comma throws
+                // parts[1] is read without a length check, so a C value with no comma throws
                 // IndexOutOfRange and stops the parse.
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "CSQ Value:" + temp[0] + "," + "Last CSQ Value:" + temp[1] + "\r\n";
+                    textBox_Info.Text += "CSQ Value:" + parts[0] + "," + "Last CSQ Value:" + parts[1] + "\r\n";
                 else
-                    textBox_Info.Text += "当前CSQ值:" + temp[0] + "," + "上次CSQ值:" + temp[1] + "\r\n";
+                    textBox_Info.Text += "当前CSQ值:" + parts[0] + "," + "上次CSQ值:" + parts[1] + "\r\n";
             }
-            if (tmpTtring[0] == "D")
+            if (keyValue[0] == "D")
             {
-                textBox_Info.Text += "ICCID:" + tmpTtring[1] + "\r\n";
+                textBox_Info.Text += "ICCID:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "G")
+            if (keyValue[0] == "G")
             {
-                textBox_Info.Text += "CGREG:" + tmpTtring[1] + "\r\n";
+                textBox_Info.Text += "CGREG:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "A")
+            if (keyValue[0] == "A")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Battery voltage value:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Battery voltage value:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "电池电压值:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "电池电压值:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "W")
+            if (keyValue[0] == "W")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Number of wake-ups:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Number of wake-ups:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "唤醒次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "唤醒次数:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "O")
+            if (keyValue[0] == "O")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "The number of successful deliveries:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "The number of successful deliveries:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "发送成功次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "发送成功次数:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "3A")
+            if (keyValue[0] == "3A")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "The operating hours of the device:" + tmpTtring[1] + " S\r\n";
+                    textBox_Info.Text += "The operating hours of the device:" + keyValue[1] + " S\r\n";
                 else
-                    textBox_Info.Text += "设备工作时长:" + tmpTtring[1] + " 秒\r\n";
+                    textBox_Info.Text += "设备工作时长:" + keyValue[1] + " 秒\r\n";
             }
-            if (tmpTtring[0] == "3B")
+            if (keyValue[0] == "3B")
             {
                 textBox_Info.Text += "-------------------\r\n";
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Alarm time:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Alarm time:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "闹钟时间:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "闹钟时间:" + keyValue[1] + "\r\n";
                 textBox_Info.Text += "-------------------\r\n";
             }
-            if (tmpTtring[0] == "3C")
+            if (keyValue[0] == "3C")
             {
                 // Adds to the deferred work-mode buffer rather than the output box, so the
                 // interval appears under the B heading. It also closes that block with a
                 // separator.
                 if (PublicValue.Language == 1)
-                    strWorkMode += "Interval time:" + tmpTtring[1] + " Min\r\n";
+                    strWorkMode += "Interval time:" + keyValue[1] + " Min\r\n";
                 else
-                    strWorkMode += "间隔时间:" + tmpTtring[1] + "分钟\r\n";
+                    strWorkMode += "间隔时间:" + keyValue[1] + "分钟\r\n";
                 strWorkMode += "-------------------\r\n";
             }
-            if (tmpTtring[0] == "3D")
+            if (keyValue[0] == "3D")
             {
                 textBox_Info.Text += "-------------------\r\n";
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Week mode:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Week mode:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "星期模式:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "星期模式:" + keyValue[1] + "\r\n";
                 textBox_Info.Text += "-------------------\r\n";
             }
-            if (tmpTtring[0] == "3F")
+            if (keyValue[0] == "3F")
             {
                 // The first part is the wake source and is always parsed. The location switches
                 // and reset reason are read only when there are at least three parts. The second
                 // part is a bit mask in which a set bit means closed: bit 0 GPS, bit 1 LBS, bit 2
                 // WiFi. For example, 5 gives "GPS Close,LBS Open,WiFi Close".
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
                 // Convert.ToInt32 throws on an empty or non-numeric first part, and that aborts
                 // the whole parse.
-                int wakeSource = Convert.ToInt32(temp[0]);
-                if (temp.Length > 2)
+                int wakeSource = Convert.ToInt32(parts[0]);
+                if (parts.Length > 2)
                 {
-                    ushort disabledMask = Convert.ToUInt16(temp[1]);
+                    ushort disabledMask = Convert.ToUInt16(parts[1]);
                     // These texts are English in both languages. Because strDisable and strReset
                     // are assigned rather than appended, a later 3F record replaces an earlier
                     // one.
@@ -256,7 +255,7 @@ namespace SunnyUI_ObtaRo
                     // Removes the comma left after the last switch entry.
                     strDisable = strDisable.TrimEnd(new char[1] { ',' });
                     strDisable += "\r\n";
-                    strReset = "Rest Reason:" + temp[2] + "\r\n";
+                    strReset = "Rest Reason:" + parts[2] + "\r\n";
                 }
                 if (PublicValue.Language == 1)
                 {
@@ -292,32 +291,32 @@ namespace SunnyUI_ObtaRo
 
 
             }
-            if (tmpTtring[0] == "3G")
+            if (keyValue[0] == "3G")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Version information:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Version information:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "版本信息:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "版本信息:" + keyValue[1] + "\r\n";
 
             }
-            if (tmpTtring[0] == "3H")
+            if (keyValue[0] == "3H")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "The number of times remaining:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "The number of times remaining:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "剩余次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "剩余次数:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "3I")
+            if (keyValue[0] == "3I")
             {
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
 
-                int gpsStatus = Convert.ToInt32(temp[0]);
+                int gpsStatus = Convert.ToInt32(parts[0]);
                 // The priority is read only when there are three or more parts, and it goes into
                 // strWorkPriority, shown after the parse. Code 1 means WiFi first, code 2 means
                 // WiFi before GPS, and any other value falls back to GPS first.
-                if (temp.Length > 2)
+                if (parts.Length > 2)
                 {
-                    int priority = Convert.ToInt32(temp[1]);
+                    int priority = Convert.ToInt32(parts[1]);
                     if (PublicValue.Language == 1)
                         strWorkPriority = "Location Priority:";
                     else
@@ -347,32 +346,32 @@ namespace SunnyUI_ObtaRo
                         textBox_Info.Text += "定位状态:GPS定位失败" + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "3J")
+            if (keyValue[0] == "3J")
             {
                 if (PublicValue.Language == 1)
                 {
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "Light sensing state:dark" + "\r\n";
                     else
                         textBox_Info.Text += "Light sensing state:light" + "\r\n";
                 }
                 else
                 {
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "光感状态:黑暗" + "\r\n";
                     else
                         textBox_Info.Text += "光感状态:见光" + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "3K")//下次唤醒时间
+            if (keyValue[0] == "3K")//下次唤醒时间
             {
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
                 // Expects exactly "day,hhmm". The second number is split by decimal division, so
                 // 730 becomes 07:30 and 1405 becomes 14:05. Any other part count writes nothing.
-                if (temp.Length == 2)
+                if (parts.Length == 2)
                 {
-                    int wakeDay = Convert.ToInt32(temp[0]);
-                    int wakeTime = Convert.ToInt32(temp[1]);
+                    int wakeDay = Convert.ToInt32(parts[0]);
+                    int wakeTime = Convert.ToInt32(parts[1]);
                     int wakeHour = wakeTime / 100;
                     int wakeMinute = wakeTime % 100;
                     if (PublicValue.Language == 1)
@@ -381,14 +380,14 @@ namespace SunnyUI_ObtaRo
                         textBox_Info.Text += "下次唤醒时间: 星期" + wakeDay + "," + wakeHour.ToString("D2") + ":" + wakeMinute.ToString("D2") + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "3L")
+            if (keyValue[0] == "3L")
             {
                 if (PublicValue.Language == 1)
                 {
                     textBox_Info.Text += "Online Status:";
                     // The codes are matched as exact, case-sensitive strings. A lowercase "fe" or
                     // a padded value falls into the unknown branch.
-                    switch (tmpTtring[1])
+                    switch (keyValue[1])
                     {
                         case "FE":
                             textBox_Info.Text += "Success" + "\r\n";
@@ -413,7 +412,7 @@ namespace SunnyUI_ObtaRo
                 else
                 {
                     textBox_Info.Text += "上线情况:";
-                    switch (tmpTtring[1])
+                    switch (keyValue[1])
                     {
                         case "FE":
                             textBox_Info.Text += "正常" + "\r\n";
@@ -436,95 +435,95 @@ namespace SunnyUI_ObtaRo
                     }
                 }
             }
-            if (tmpTtring[0] == "3N")
+            if (keyValue[0] == "3N")
             {
                 if (PublicValue.Language == 1)
                 {
                     // Here "1" means the alarm is closed, which is the reverse of 3J, where "1"
                     // means dark.
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "Light Alram:Close" + "\r\n";
                     else
                         textBox_Info.Text += "Light Alram:Open" + "\r\n";
                 }
                 else
                 {
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "光感开关:关" + "\r\n";
                     else
                         textBox_Info.Text += "光感开关:开" + "\r\n";
                 }
             }
-            if (tmpTtring[0] == "3P")
+            if (keyValue[0] == "3P")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Number of GPS times:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Number of GPS times:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "定位次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "定位次数:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "3Q")
+            if (keyValue[0] == "3Q")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Number of GPS fail times:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Number of GPS fail times:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "未定位次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "未定位次数:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "3R")
+            if (keyValue[0] == "3R")
             {
-                string[] temp = tmpTtring[1].Split(',');
+                string[] parts = keyValue[1].Split(',');
                 // The first part is the FIFO byte count and is always printed last. Two parts add
                 // a plain mode line; five parts add the GPS reliability pair and a coordinate
                 // pair. Other counts print only the byte count.
-                int fifoLength = Convert.ToInt32(temp[0]);
-                if (temp.Length == 2)
+                int fifoLength = Convert.ToInt32(parts[0]);
+                if (parts.Length == 2)
                 {
                     if (PublicValue.Language == 1)
-                        textBox_Info.Text += "Location Mode:" + temp[1] + "\r\n";
+                        textBox_Info.Text += "Location Mode:" + parts[1] + "\r\n";
                     else
-                        textBox_Info.Text += "定位模式:" + temp[1] + "\r\n";
+                        textBox_Info.Text += "定位模式:" + parts[1] + "\r\n";
                 }
-                if (temp.Length == 5)
+                if (parts.Length == 5)
                 {
                     if (PublicValue.Language == 1)
-                        textBox_Info.Text += "Location Mode:GPS,reliability:" + temp[1] + "," + temp[2] + ",GPS:" + temp[3] + "," + temp[4] + ",\r\n";
+                        textBox_Info.Text += "Location Mode:GPS,reliability:" + parts[1] + "," + parts[2] + ",GPS:" + parts[3] + "," + parts[4] + ",\r\n";
                     else
-                        textBox_Info.Text += "定位模式:GPS,可信度:" + temp[1] + "," + temp[2] + ",GPS:" + temp[3] + "," + temp[4] + ",\r\n";
+                        textBox_Info.Text += "定位模式:GPS,可信度:" + parts[1] + "," + parts[2] + ",GPS:" + parts[3] + "," + parts[4] + ",\r\n";
                 }
                 if (PublicValue.Language == 1)
                     textBox_Info.Text += "FiFo Length:" + fifoLength.ToString() + "\r\n";
                 else
                     textBox_Info.Text += "缓存字节数:" + fifoLength.ToString() + "\r\n";
             }
-            if (tmpTtring[0] == "3W")
+            if (keyValue[0] == "3W")
             {
-                textBox_Info.Text += "Url:" + tmpTtring[1] + "\r\n";
+                textBox_Info.Text += "Url:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "3X")
-            {
-                if (PublicValue.Language == 1)
-                    textBox_Info.Text += "Alternate IP:" + tmpTtring[1] + "\r\n";
-                else
-                    textBox_Info.Text += "备用ip:" + tmpTtring[1] + "\r\n";
-            }
-            if (tmpTtring[0] == "80")
+            if (keyValue[0] == "3X")
             {
                 if (PublicValue.Language == 1)
-                    textBox_Info.Text += "The times of command:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "Alternate IP:" + keyValue[1] + "\r\n";
                 else
-                    textBox_Info.Text += "指令下发次数:" + tmpTtring[1] + "\r\n";
+                    textBox_Info.Text += "备用ip:" + keyValue[1] + "\r\n";
             }
-            if (tmpTtring[0] == "SF")
+            if (keyValue[0] == "80")
+            {
+                if (PublicValue.Language == 1)
+                    textBox_Info.Text += "The times of command:" + keyValue[1] + "\r\n";
+                else
+                    textBox_Info.Text += "指令下发次数:" + keyValue[1] + "\r\n";
+            }
+            if (keyValue[0] == "SF")
             {
                 if (PublicValue.Language == 1)
                 {
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "the business platform is online:Success" + "\r\n";
                     else
                         textBox_Info.Text += "the business platform is online:Fail" + "\r\n";
                 }
                 else
                 {
-                    if (tmpTtring[1] == "1")
+                    if (keyValue[1] == "1")
                         textBox_Info.Text += "业务平台是否上线:成功" + "\r\n";
                     else
                         textBox_Info.Text += "业务平台是否上线:失败" + "\r\n";
