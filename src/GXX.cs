@@ -263,16 +263,16 @@ namespace SunnyUI_ObtaRo
         {
             // Two reply forms are accepted. "ASETAPN is" takes 11 characters to skip the following
             // space, and "ASETAPN:" takes 8. With neither, the text is empty, which counts as ON.
-            int n = msg.IndexOf("ASETAPN is");
-            int m = msg.IndexOf("ASETAPN:");
-            string ss = "";
-            if (n != -1)
-                ss = msg.Substring(n + 11);
-            else if (m != -1)
-                ss = msg.Substring(m + 8);
+            int isKeyIndex = msg.IndexOf("ASETAPN is");
+            int colonKeyIndex = msg.IndexOf("ASETAPN:");
+            string afterKey = "";
+            if (isKeyIndex != -1)
+                afterKey = msg.Substring(isKeyIndex + 11);
+            else if (colonKeyIndex != -1)
+                afterKey = msg.Substring(colonKeyIndex + 8);
 
 
-            msg = ss;
+            msg = afterKey;
             
             try
             {
@@ -560,10 +560,10 @@ namespace SunnyUI_ObtaRo
                     // The index is applied only below the item count. A value too large is ignored
                     // and the switch state stays as set. A non-numeric value throws after the
                     // switch is set.
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_SensorReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SensorReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SensorReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_SensorReport.SelectedIndex = reportIndex;
                     }
                 }
                 else
@@ -594,10 +594,10 @@ namespace SunnyUI_ObtaRo
                 msg = msg.TrimEnd('#');
                 // "2" selects item 2 when the list has more than two items. Otherwise the
                 // selection is kept.
-                int m = int.Parse(msg);
-                if (m < PublicValue.fp_alarm.comBox_SensorMode.Items.Count)
+                int sensorMode = int.Parse(msg);
+                if (sensorMode < PublicValue.fp_alarm.comBox_SensorMode.Items.Count)
                 {
-                    PublicValue.fp_alarm.comBox_SensorMode.SelectedIndex = m;
+                    PublicValue.fp_alarm.comBox_SensorMode.SelectedIndex = sensorMode;
                 }
                 
             }
@@ -614,11 +614,11 @@ namespace SunnyUI_ObtaRo
                 msg = msg.TrimEnd('\r');
                 msg = msg.TrimEnd(';');
                 msg = msg.TrimEnd('#');
-                int m = int.Parse(msg);
+                int sensorValue = int.Parse(msg);
                 // Values outside the track bar range are ignored rather than clamped.
-                if (m <= PublicValue.fp_alarm.trackBar_SensorValue.Maximum && m >= PublicValue.fp_alarm.trackBar_SensorValue.Minimum)
+                if (sensorValue <= PublicValue.fp_alarm.trackBar_SensorValue.Maximum && sensorValue >= PublicValue.fp_alarm.trackBar_SensorValue.Minimum)
                 {
-                    PublicValue.fp_alarm.trackBar_SensorValue.Value = m;
+                    PublicValue.fp_alarm.trackBar_SensorValue.Value = sensorValue;
                 }
             }
             catch
@@ -650,15 +650,15 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_PowerAlarm.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_PowerReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_PowerReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_PowerReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_PowerReport.SelectedIndex = reportIndex;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n <= PublicValue.fp_alarm.trackBar_PowerAlarm.Maximum && n >= PublicValue.fp_alarm.trackBar_PowerAlarm.Minimum)
+                    int threshold = int.Parse(arr[2]);
+                    if (threshold <= PublicValue.fp_alarm.trackBar_PowerAlarm.Maximum && threshold >= PublicValue.fp_alarm.trackBar_PowerAlarm.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_PowerAlarm.Value = n;
+                        PublicValue.fp_alarm.trackBar_PowerAlarm.Value = threshold;
                     }
                 }
                 else
@@ -696,10 +696,10 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_BattAlarm.Active = false;
                     }
               
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = reportIndex;
                     }
                 }
                 else
@@ -739,15 +739,15 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_MoveAlarm.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m <= PublicValue.fp_alarm.trackBar_Move.Maximum && m >= PublicValue.fp_alarm.trackBar_Move.Minimum)
+                    int moveLevel = int.Parse(arr[1]);
+                    if (moveLevel <= PublicValue.fp_alarm.trackBar_Move.Maximum && moveLevel >= PublicValue.fp_alarm.trackBar_Move.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_Move.Value = m;
+                        PublicValue.fp_alarm.trackBar_Move.Value = moveLevel;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n < PublicValue.fp_alarm.comBox_Move.Items.Count)
+                    int reportIndex = int.Parse(arr[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_Move.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = n;
+                        PublicValue.fp_alarm.comBox_Move.SelectedIndex = reportIndex;
                     }
                     
                 }
@@ -787,21 +787,21 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_Speed.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && m >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
+                    int speedTime = int.Parse(arr[1]);
+                    if (speedTime <= PublicValue.fp_alarm.trackBar_SpeedTime.Maximum && speedTime >= PublicValue.fp_alarm.trackBar_SpeedTime.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = m;
+                        PublicValue.fp_alarm.trackBar_SpeedTime.Value = speedTime;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && n >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
+                    int speedLimit = int.Parse(arr[2]);
+                    if (speedLimit <= PublicValue.fp_alarm.trackBar_SpeedLimit.Maximum && speedLimit >= PublicValue.fp_alarm.trackBar_SpeedLimit.Minimum)
                     {
-                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = n;
+                        PublicValue.fp_alarm.trackBar_SpeedLimit.Value = speedLimit;
                     }
                   
-                    int p = int.Parse(arr[3]);
-                    if (p < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
+                    int reportIndex = int.Parse(arr[3]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SpeedReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = p;
+                        PublicValue.fp_alarm.comBox_SpeedReport.SelectedIndex = reportIndex;
                     }
 
                 }
@@ -842,10 +842,10 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_Light.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_LightReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_LightReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_LightReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_LightReport.SelectedIndex = reportIndex;
                     }
 
                    
@@ -885,10 +885,10 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_SOSAlarm.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_SOSReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_SOSReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_SOSReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_SOSReport.SelectedIndex = reportIndex;
                     }
 
                   
@@ -928,10 +928,10 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_ACCAlarm.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_ACCReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_ACCReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_ACCReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_ACCReport.SelectedIndex = reportIndex;
                     }
                 }
                 else
@@ -972,15 +972,15 @@ namespace SunnyUI_ObtaRo
 
                     // The threshold is parsed as a double and compared with the control's Minimum
                     // and Maximum before being assigned.
-                    double m = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
-                    if (m <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && m >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
+                    double accelThreshold = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
+                    if (accelThreshold <= PublicValue.fp_alarm.IntUpDown_RACC.Maximum && accelThreshold >= PublicValue.fp_alarm.IntUpDown_RACC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RACC.Value = m;
+                        PublicValue.fp_alarm.IntUpDown_RACC.Value = accelThreshold;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
+                    int reportIndex = int.Parse(arr[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidACCReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = n;
+                        PublicValue.fp_alarm.comBox_RapidACCReport.SelectedIndex = reportIndex;
                     }
                  
                 
@@ -1022,15 +1022,15 @@ namespace SunnyUI_ObtaRo
                     }
 
                     // This is the same layout as ACCEL: "state,threshold,reportIndex".
-                    double m = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
-                    if (m <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && m >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
+                    double decelThreshold = double.Parse(arr[1], System.Globalization.CultureInfo.InvariantCulture);
+                    if (decelThreshold <= PublicValue.fp_alarm.IntUpDown_RDEC.Maximum && decelThreshold >= PublicValue.fp_alarm.IntUpDown_RDEC.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = m;
+                        PublicValue.fp_alarm.IntUpDown_RDEC.Value = decelThreshold;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
+                    int reportIndex = int.Parse(arr[2]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidDECReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = n;
+                        PublicValue.fp_alarm.comBox_RapidDECReport.SelectedIndex = reportIndex;
                     }
                   
                 
@@ -1078,25 +1078,25 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_alarm.SW_RapidTurns.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
-                    if (m < PublicValue.fp_alarm.comBox_RapidTurnsReport.Items.Count)
+                    int reportIndex = int.Parse(arr[1]);
+                    if (reportIndex < PublicValue.fp_alarm.comBox_RapidTurnsReport.Items.Count)
                     {
-                        PublicValue.fp_alarm.comBox_RapidTurnsReport.SelectedIndex = m;
+                        PublicValue.fp_alarm.comBox_RapidTurnsReport.SelectedIndex = reportIndex;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && n >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
+                    int turnAngle = int.Parse(arr[2]);
+                    if (turnAngle <= PublicValue.fp_alarm.IntUpDown_TAngle.Maximum && turnAngle >= PublicValue.fp_alarm.IntUpDown_TAngle.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = n;
+                        PublicValue.fp_alarm.IntUpDown_TAngle.Value = turnAngle;
                     }
-                    int p = int.Parse(arr[3]);
-                    if (p <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && p >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
+                    int turnSpeed = int.Parse(arr[3]);
+                    if (turnSpeed <= PublicValue.fp_alarm.IntUpDown_TSpeed.Maximum && turnSpeed >= PublicValue.fp_alarm.IntUpDown_TSpeed.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = p;
+                        PublicValue.fp_alarm.IntUpDown_TSpeed.Value = turnSpeed;
                     }
-                    int q = int.Parse(arr[4]);
-                    if (q <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && q >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
+                    int turnTime = int.Parse(arr[4]);
+                    if (turnTime <= PublicValue.fp_alarm.IntUpDown_TTime.Maximum && turnTime >= PublicValue.fp_alarm.IntUpDown_TTime.Minimum)
                     {
-                        PublicValue.fp_alarm.IntUpDown_TTime.Value = q;
+                        PublicValue.fp_alarm.IntUpDown_TTime.Value = turnTime;
                     }
 
                 }
@@ -1138,27 +1138,27 @@ namespace SunnyUI_ObtaRo
                         PublicValue.fp_engine.sw_EngineAccEn.Active = false;
                     }
 
-                    int m = int.Parse(arr[1]);
+                    int engineMode = int.Parse(arr[1]);
                     // The mode is a list index, so an out-of-range value keeps the current
                     // selection.
-                    if (m < PublicValue.fp_engine.comBox_Mode.Items.Count)
+                    if (engineMode < PublicValue.fp_engine.comBox_Mode.Items.Count)
                     {
-                        PublicValue.fp_engine.comBox_Mode.SelectedIndex = m;
+                        PublicValue.fp_engine.comBox_Mode.SelectedIndex = engineMode;
                     }
-                    int n = int.Parse(arr[2]);
-                    if (n <= PublicValue.fp_engine.IntUpDown_RefVolt.Maximum && n >= PublicValue.fp_engine.IntUpDown_RefVolt.Minimum)
+                    int refVolt = int.Parse(arr[2]);
+                    if (refVolt <= PublicValue.fp_engine.IntUpDown_RefVolt.Maximum && refVolt >= PublicValue.fp_engine.IntUpDown_RefVolt.Minimum)
                     {
-                        PublicValue.fp_engine.IntUpDown_RefVolt.Value = n;
+                        PublicValue.fp_engine.IntUpDown_RefVolt.Value = refVolt;
                     }
-                    int p = int.Parse(arr[3]);
-                    if (p <= PublicValue.fp_engine.IntUpDown_OffsetVolt.Maximum && p >= PublicValue.fp_engine.IntUpDown_OffsetVolt.Minimum)
+                    int offsetVolt = int.Parse(arr[3]);
+                    if (offsetVolt <= PublicValue.fp_engine.IntUpDown_OffsetVolt.Maximum && offsetVolt >= PublicValue.fp_engine.IntUpDown_OffsetVolt.Minimum)
                     {
-                        PublicValue.fp_engine.IntUpDown_OffsetVolt.Value = p;
+                        PublicValue.fp_engine.IntUpDown_OffsetVolt.Value = offsetVolt;
                     }
-                    int q = int.Parse(arr[4]);
-                    if (q <= PublicValue.fp_engine.IntUpDown_HoldTime.Maximum && q >= PublicValue.fp_engine.IntUpDown_HoldTime.Minimum)
+                    int holdTime = int.Parse(arr[4]);
+                    if (holdTime <= PublicValue.fp_engine.IntUpDown_HoldTime.Maximum && holdTime >= PublicValue.fp_engine.IntUpDown_HoldTime.Minimum)
                     {
-                        PublicValue.fp_engine.IntUpDown_HoldTime.Value = q;
+                        PublicValue.fp_engine.IntUpDown_HoldTime.Value = holdTime;
                     }
 
                 }
