@@ -71,8 +71,8 @@ namespace SunnyUI_ObtaRo
             try
             {
                 PublicValue.fmain.textBox_Version.Text = "Version:" + msg;
-                // The device name is the text before the first '_', with spaces trimmed. "
-                // XYZ_V1.2" gives "XYZ". Without a '_' the whole version text is used.
+                // The device name is the text before the first '_', with spaces trimmed.
+                // "XYZ_V1.2" gives "XYZ". Without a '_' the whole version text is used.
                 string strVer = msg.Split('_')[0].TrimEnd(' '); 
                 strVer = strVer.TrimStart(' ');
                 PublicValue.fmain.MLab_DevName.Text = strVer;
