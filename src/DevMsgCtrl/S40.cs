@@ -20,28 +20,28 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 String[] SplitStr = strInfo.Split(new Char[] { '*' });
 
 
-                foreach (String obj in SplitStr)
+                foreach (String segment in SplitStr)
                 {
-                    if (obj.IndexOf("V:") != -1)        //版本
+                    if (segment.IndexOf("V:") != -1)        //版本
                     {
                         // The reply's final segment carries the closing '>', so it is trimmed. For
                         // example, "V:1.2>" shows as "Version:1.2".
-                        PublicValue.fmain.textBox_Version.Text = "Version:" + obj.Substring(obj.IndexOf("V:") + 2).TrimEnd(new Char[] { '>' }); //一定会有‘>’，移除‘>’字符
+                        PublicValue.fmain.textBox_Version.Text = "Version:" + segment.Substring(segment.IndexOf("V:") + 2).TrimEnd(new Char[] { '>' }); //一定会有‘>’，移除‘>’字符
                     }
 
-                    if (obj.IndexOf("S:") != -1)         //IMEI
+                    if (segment.IndexOf("S:") != -1)         //IMEI
                     {
                         // The device sends the ID without its leading "6686", so the prefix is
                         // added back for display.
-                        PublicValue.fmain.textBox_IMEI.Text = "IMEI:6686" + obj.Substring(obj.IndexOf("S:") + 2);  //IMEI 没有6686
+                        PublicValue.fmain.textBox_IMEI.Text = "IMEI:6686" + segment.Substring(segment.IndexOf("S:") + 2);  //IMEI 没有6686
                     }
 
-                    if (obj.IndexOf("M:") != -1)       //三种定位方式
+                    if (segment.IndexOf("M:") != -1)       //三种定位方式
                     {
                         // Fields come in the order WiFi, LBS, GPS. Each switch is on if its field
                         // contains "ON". Fewer than three fields leaves all three switches
                         // unchanged.
-                        String[] vs = obj.Substring(obj.IndexOf("M:") + 2).Split(new Char[] { ',' });
+                        String[] vs = segment.Substring(segment.IndexOf("M:") + 2).Split(new Char[] { ',' });
                         if (vs.Length >= 3)
                         {
                             if (vs[0].IndexOf("ON") != -1)
@@ -73,23 +73,23 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         }
                     }
 
-                    if (obj.IndexOf("P:") != -1)        //定位优先级
+                    if (segment.IndexOf("P:") != -1)        //定位优先级
                     {
                         // The number is used directly as the combo box index, so the device values
                         // must follow the order of the combo box items.
-                        String strP = obj.Substring(obj.IndexOf("P:") + 2);
+                        String strP = segment.Substring(segment.IndexOf("P:") + 2);
                         // This inner catch keeps a bad priority value from ending the outer loop.
                         try
                         {
-                            int IntValue = int.Parse(strP);
-                            PublicValue.fp_gprs.comBox_S40_Priority.SelectedIndex = IntValue;
+                            int priority = int.Parse(strP);
+                            PublicValue.fp_gprs.comBox_S40_Priority.SelectedIndex = priority;
                         }
                         catch { }
                     }
 
-                    if (obj.IndexOf("Q:") != -1)        //服务器
+                    if (segment.IndexOf("Q:") != -1)        //服务器
                     {
-                        String[] saddr = obj.Substring(obj.IndexOf("Q:") + 2).Split(new Char[] { ',' });
+                        String[] saddr = segment.Substring(segment.IndexOf("Q:") + 2).Split(new Char[] { ',' });
                         // Expects "host,port". With only one field, both boxes stay unchanged.
                         if (saddr.Length >= 2)
                         {
@@ -98,23 +98,23 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         }
                     }
 
-                    if (obj.IndexOf("D:") != -1)     //定时
+                    if (segment.IndexOf("D:") != -1)     //定时
                     {
                         // Any text after "D:" must be a plain integer, or the outer catch ends
                         // parsing. Setting Value can also throw if the number is outside the
                         // control's range.
-                        String strInterval = obj.Substring(obj.IndexOf("D:") + 2);
+                        String strInterval = segment.Substring(segment.IndexOf("D:") + 2);
                         PublicValue.fp_dataacq.IntUpDown_interval.Value = int.Parse(strInterval);
                         PublicValue.fp_dataacq.RB_Interval.Checked = true;
                     }
 
-                    if (obj.IndexOf("R:") != -1)        //按时采集
+                    if (segment.IndexOf("R:") != -1)        //按时采集
                     {
                         // Up to four times are accepted, each given as HHMM with no colon. For
                         // example, "0830" is shown as "08:30"; an empty time ("R:" after all four
                         // were cleared) is shown as it is. The alarm mode is selected even if no
                         // time is given.
-                        String[] vs = obj.Substring(obj.IndexOf("R:") + 2).Split(new Char[] { ',' });
+                        String[] vs = segment.Substring(segment.IndexOf("R:") + 2).Split(new Char[] { ',' });
 
                         PublicValue.fp_dataacq.RB_Alarm.Checked = true;
                         if (vs.Length > 0)
@@ -137,10 +137,10 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
 
                     // Only the form "W:1,days,time" is handled. Days are listed as digits, so
                     // "135" ticks days 1, 3 and 5.
-                    if (obj.IndexOf("W:1,") != -1)     //按周上报
+                    if (segment.IndexOf("W:1,") != -1)     //按周上报
                     {
 
-                        String[] Week = obj.Substring(obj.IndexOf("W:1,") + 4).Split(new Char[] { ',' });
+                        String[] Week = segment.Substring(segment.IndexOf("W:1,") + 4).Split(new Char[] { ',' });
 
                         // All seven boxes are cleared first, so days missing from this reply do
                         // not stay ticked from an earlier one. This runs only when both days and
@@ -190,12 +190,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         PublicValue.fp_dataacq.RB_Week.Checked = true;
                     }
 
-                    if (obj.IndexOf("G:") != -1)       //光感使能
+                    if (segment.IndexOf("G:") != -1)       //光感使能
                     {
-                        int IntValue = int.Parse(obj.Substring(obj.IndexOf("G:") + 2));
+                        int lightSetting = int.Parse(segment.Substring(segment.IndexOf("G:") + 2));
                         // The logic is inverted: 0 turns the light-sensor switch on, and any other
                         // number turns it off.
-                        if (IntValue == 0)
+                        if (lightSetting == 0)
                         {
                             PublicValue.fp_gprs.SW_S40_LightEn.Active = true;
                         }
@@ -205,16 +205,15 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         }
                     }
 
-                    if (obj.IndexOf("LGL:") != -1)     //每日最大光感次数
+                    if (segment.IndexOf("LGL:") != -1)     //每日最大光感次数
                     {
-                        String strInfoTemp = "";
-                        strInfoTemp = obj.Substring(obj.IndexOf("LGL:") + 4);
-                        PublicValue.fp_gprs.txtBox_S40LightLimitCount.Text = strInfoTemp;
+                        String lightLimitCount = segment.Substring(segment.IndexOf("LGL:") + 4);
+                        PublicValue.fp_gprs.txtBox_S40LightLimitCount.Text = lightLimitCount;
                     }
 
-                    if (obj.IndexOf("APN:") != -1)     //APN接入点
+                    if (segment.IndexOf("APN:") != -1)     //APN接入点
                     {
-                        String[] vs = obj.Substring(obj.IndexOf("APN:") + 4).Split(new Char[] { ',' });
+                        String[] vs = segment.Substring(segment.IndexOf("APN:") + 4).Split(new Char[] { ',' });
                         // The APN, user name and password must all be present. With fewer than
                         // three fields, the boxes are left unchanged.
                         if (vs.Length > 2)
