@@ -73,12 +73,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                         else
                         {
                             // Defense情况
-                            int index_VBAT = sta.IndexOf("Defense:");
-                            if (index_VBAT != -1)
+                            int index_Defense = sta.IndexOf("Defense:");
+                            if (index_Defense != -1)
                             {
                                 // Offset 8 is the length of "Defense:". This is reached only when
                                 // the field has none of GPRS, GPS or ACC.
-                                PublicValue.fp_system.textBox_Defense.Text = sta.Substring(index_VBAT + 8);
+                                PublicValue.fp_system.textBox_Defense.Text = sta.Substring(index_Defense + 8);
                             }
                         }
                     }
