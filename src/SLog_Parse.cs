@@ -107,8 +107,7 @@ namespace SunnyUI_ObtaRo
             {
                 // B starts a new work-mode block with a separator. Its matching closing separator
                 // is written by the 3C record, so the block reads correctly only when B comes
-                // before 3C in the log. Only 1, 3 and 4 have names; anything else shows as
-                // unknown.
+                // before 3C in the log. Only 1, 3 and 4 have names; anything else shows as unknown.
                 WorkMode = Convert.ToInt32(keyValue[1]);
                 strWorkMode += "-------------------\r\n";
                 if (PublicValue.Language == 1)
@@ -203,8 +202,7 @@ namespace SunnyUI_ObtaRo
             if (keyValue[0] == "3C")
             {
                 // Adds to the deferred work-mode buffer rather than the output box, so the
-                // interval appears under the B heading. It also closes that block with a
-                // separator.
+                // interval appears under the B heading. It also closes that block with a separator.
                 if (PublicValue.Language == 1)
                     strWorkMode += "Interval time:" + keyValue[1] + " Min\r\n";
                 else
@@ -227,15 +225,13 @@ namespace SunnyUI_ObtaRo
                 // part is a bit mask in which a set bit means closed: bit 0 GPS, bit 1 LBS, bit 2
                 // WiFi. For example, 5 gives "GPS Close,LBS Open,WiFi Close".
                 string[] parts = keyValue[1].Split(',');
-                // Convert.ToInt32 throws on an empty or non-numeric first part, and that aborts
-                // the whole parse.
+                // Convert.ToInt32 throws on an empty or non-numeric first part, and that aborts the whole parse.
                 int wakeSource = Convert.ToInt32(parts[0]);
                 if (parts.Length > 2)
                 {
                     ushort disabledMask = Convert.ToUInt16(parts[1]);
                     // These texts are English in both languages. Because strDisable and strReset
-                    // are assigned rather than appended, a later 3F record replaces an earlier
-                    // one.
+                    // are assigned rather than appended, a later 3F record replaces an earlier one.
                     strDisable = "Location work mode:";
                     if ((disabledMask & 0x01) != 0)
                         strDisable += "GPS Close,";
@@ -331,8 +327,7 @@ namespace SunnyUI_ObtaRo
 
                 if (PublicValue.Language == 1)
                 {
-                    // Only "1" counts as success; every other value, including unexpected ones, is
-                    // reported as a failure.
+                    // Only "1" counts as success; every other value, including unexpected ones, is reported as a failure.
                     if (gpsStatus == 1)
                         textBox_Info.Text += "GPS Status:GPS Location success" + "\r\n";
                     else
@@ -439,8 +434,7 @@ namespace SunnyUI_ObtaRo
             {
                 if (PublicValue.Language == 1)
                 {
-                    // Here "1" means the alarm is closed, which is the reverse of 3J, where "1"
-                    // means dark.
+                    // Here "1" means the alarm is closed, which is the reverse of 3J, where "1" means dark.
                     if (keyValue[1] == "1")
                         textBox_Info.Text += "Light Alram:Close" + "\r\n";
                     else
@@ -577,8 +571,7 @@ namespace SunnyUI_ObtaRo
 
         private void btn_Clear_Click(object sender, EventArgs e)
         {
-            // Clears only the two text boxes. The deferred buffers are cleared at the start of the
-            // next parse.
+            // Clears only the two text boxes. The deferred buffers are cleared at the start of the next parse.
             textBox_LogMsg.Text = "";
             textBox_Info.Text = "";
         }
