@@ -269,8 +269,8 @@ namespace SunnyUI_ObtaRo.control
             // 传感器报警敏感度
             if (TextParJson["SensorValue"] != null)
             {
-                // The sensitivity is restored through the track bar. The JSON stores only this one
-                // number.
+                // The sensitivity is restored through the track bar. The JSON stores only this
+                // one number.
                 trackBar_SensorValue.Value = TextParJson["SensorValue"].Value<int>();
             }
             // GS900监测间隔
@@ -477,8 +477,7 @@ namespace SunnyUI_ObtaRo.control
             // 碰撞侧翻敏感度
             if (TextParJson["COLLISIONAcc"] != null)
             {
-                // The collision threshold is a double. An integer in the JSON converts without
-                // loss.
+                // The collision threshold is a double. An integer in the JSON converts without loss.
                 DbUpDown_COLLISION.Value = TextParJson["COLLISIONAcc"].Value<double>();
             }
             // 翻车
