@@ -455,7 +455,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_SENSOR.Active = false;
                     }
-                    int index = int.Parse(strT[1]);//
+                    int index = int.Parse(strT[1]);
                     // Only the upper bound is checked; a negative index makes SelectedIndex throw,
                     // and the catch skips it.
                     if (index < PublicValue.fp_alarm.comBox_SensorReport.Items.Count)
@@ -620,7 +620,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         PublicValue.fp_alarm.SW_BattAlarm.Active = false;
                     }
-                    int index = int.Parse(strT[1]);//
+                    int index = int.Parse(strT[1]);
                     if (index < PublicValue.fp_alarm.comBox_BattAlarm.Items.Count)
                     {
                         PublicValue.fp_alarm.comBox_BattAlarm.SelectedIndex = index;

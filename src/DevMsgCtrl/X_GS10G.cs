@@ -1272,7 +1272,7 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 // The number is taken up to the end of the reply. Only trailing ';' characters are
                 // removed, so any line end that comes before them stays in the text.
                 string strCENTER = strInfo.Substring(strInfo.IndexOf(key_CENTER) + key_CENTER.Length);
-                str_CENTER = strCENTER.TrimEnd(';'); ;
+                str_CENTER = strCENTER.TrimEnd(';');
                 PublicValue.fmain.str_CENTER = str_CENTER;
                 PublicValue.fp_sms.textBox_SMSNumber.Text = str_CENTER;
             }
