@@ -179,12 +179,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     {
                         // Fallback for the comma-separated form "n1,n2,n3"; with fewer than three
                         // parts the SOS boxes keep their old values.
-                        string[] T = str_DevSOS.Split(',');
-                        if (T.Length > 2)
+                        string[] sosNumbers = str_DevSOS.Split(',');
+                        if (sosNumbers.Length > 2)
                         {
-                            PublicValue.fp_sms.textBox_SOS1.Text = T[0].Trim(',');
-                            PublicValue.fp_sms.textBox_SOS2.Text = T[1].Trim(',');
-                            PublicValue.fp_sms.textBox_SOS3.Text = T[2].Trim(',');
+                            PublicValue.fp_sms.textBox_SOS1.Text = sosNumbers[0].Trim(',');
+                            PublicValue.fp_sms.textBox_SOS2.Text = sosNumbers[1].Trim(',');
+                            PublicValue.fp_sms.textBox_SOS3.Text = sosNumbers[2].Trim(',');
                         }
                     }
                 }
@@ -416,12 +416,12 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                 }
                 else
                 {
-                    string[] T = msg.Split(',');
-                    if (T.Length > 2)
+                    string[] sosNumbers = msg.Split(',');
+                    if (sosNumbers.Length > 2)
                     {
-                        PublicValue.fp_sms.textBox_SOS1.Text = T[0].Trim(',');
-                        PublicValue.fp_sms.textBox_SOS2.Text = T[1].Trim(',');
-                        PublicValue.fp_sms.textBox_SOS3.Text = T[2].Trim(',');
+                        PublicValue.fp_sms.textBox_SOS1.Text = sosNumbers[0].Trim(',');
+                        PublicValue.fp_sms.textBox_SOS2.Text = sosNumbers[1].Trim(',');
+                        PublicValue.fp_sms.textBox_SOS3.Text = sosNumbers[2].Trim(',');
                     }
                 }
             }

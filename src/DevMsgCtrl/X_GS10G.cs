@@ -167,11 +167,11 @@ namespace SunnyUI_ObtaRo.DevMsgCtrl
                     // Offset 4 is the length of "HBT:".
                     str_Dev_HBT = temp.Substring(index_hbt + 4);
                     // The heartbeat pair is split from str_Dev_HBT, without a trailing '#'.
-                    string[] a = str_Dev_HBT.TrimEnd('#').Split(',');
-                    if(a.Length>1)
+                    string[] hbtValues = str_Dev_HBT.TrimEnd('#').Split(',');
+                    if(hbtValues.Length>1)
                     {
-                        PublicValue.fp_dataacq.Int_GS900AccONHT.Value = int.Parse(a[0]);
-                        PublicValue.fp_dataacq.Int_GS900AccOFFHT.Value = int.Parse(a[1]);
+                        PublicValue.fp_dataacq.Int_GS900AccONHT.Value = int.Parse(hbtValues[0]);
+                        PublicValue.fp_dataacq.Int_GS900AccOFFHT.Value = int.Parse(hbtValues[1]);
                     }
                 }
                 // SOS
